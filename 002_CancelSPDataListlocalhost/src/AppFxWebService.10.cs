@@ -51,15 +51,15 @@ namespace CancelSPDataList.localhost {
         /// InvokeCompletedEventArgs built by the base protocol class.
         /// </summary>
         private void OnReportsPublishServerReportToCatalogOperationCompleted(object arg) {
-            // When m is null, the result, error and cancelled flag of this call are dropped
+            // When reportsPublishServerReportToCatalogCompletedHandler is null, the result, error and cancelled flag of this call are dropped
             // without being raised anywhere.
-            if ((this.m != null)) {
+            if ((this.reportsPublishServerReportToCatalogCompletedHandler != null)) {
                 // The cast matches the object InvokeAsync passes to its callback. Any other
                 // argument type would throw here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied unchanged, so the caller's
                 // userState comes back for correlation.
-                this.m(this, new ReportsPublishServerReportToCatalogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportsPublishServerReportToCatalogCompletedHandler(this, new ReportsPublishServerReportToCatalogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -96,11 +96,11 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnReportsSaveLinkedReportOperationCompleted(object arg) {
-            // A null n means the completion of this call is silently discarded.
-            if ((this.n != null)) {
+            // A null reportsSaveLinkedReportCompletedHandler means the completion of this call is silently discarded.
+            if ((this.reportsSaveLinkedReportCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The userState passed to the async call is handed back here unchanged.
-                this.n(this, new ReportsSaveLinkedReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportsSaveLinkedReportCompletedHandler(this, new ReportsSaveLinkedReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -135,10 +135,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSearchListFormSupportsWebUIOperationCompleted(object arg) {
-            // With o null, nothing is raised and the outcome is lost.
-            if ((this.o != null)) {
+            // With searchListFormSupportsWebUICompletedHandler null, nothing is raised and the outcome is lost.
+            if ((this.searchListFormSupportsWebUICompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.o(this, new SearchListFormSupportsWebUICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchListFormSupportsWebUICompletedHandler(this, new SearchListFormSupportsWebUICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -175,10 +175,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSearchListGetListOperationCompleted(object arg) {
-            // If p is null, the completed list result is not delivered anywhere.
-            if ((this.p != null)) {
+            // If searchListGetListCompletedHandler is null, the completed list result is not delivered anywhere.
+            if ((this.searchListGetListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p(this, new SearchListGetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchListGetListCompletedHandler(this, new SearchListGetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -212,10 +212,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSearchListGetMetaDataOperationCompleted(object arg) {
-            // Completion is dropped when q is null.
-            if ((this.q != null)) {
+            // Completion is dropped when searchListGetMetaDataCompletedHandler is null.
+            if ((this.searchListGetMetaDataCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.q(this, new SearchListGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchListGetMetaDataCompletedHandler(this, new SearchListGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -249,10 +249,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSearchListGetTranslationOperationCompleted(object arg) {
-            // Nothing is raised while r is null.
-            if ((this.r != null)) {
+            // Nothing is raised while searchListGetTranslationCompletedHandler is null.
+            if ((this.searchListGetTranslationCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.r(this, new SearchListGetTranslationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchListGetTranslationCompletedHandler(this, new SearchListGetTranslationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -286,10 +286,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSearchListReplacementGetOperationCompleted(object arg) {
-            // With s null, the result is discarded.
-            if ((this.s != null)) {
+            // With searchListReplacementGetCompletedHandler null, the result is discarded.
+            if ((this.searchListReplacementGetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s(this, new SearchListReplacementGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchListReplacementGetCompletedHandler(this, new SearchListReplacementGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -323,10 +323,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnGetADGroupSidOperationCompleted(object arg) {
-            // No delivery happens when t is null.
-            if ((this.t != null)) {
+            // No delivery happens when getADGroupSidCompletedHandler is null.
+            if ((this.getADGroupSidCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t(this, new GetADGroupSidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getADGroupSidCompletedHandler(this, new GetADGroupSidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -360,10 +360,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnGetSiteHierarchyOperationCompleted(object arg) {
-            // Completion is dropped if u is null.
-            if ((this.u != null)) {
+            // Completion is dropped if getSiteHierarchyCompletedHandler is null.
+            if ((this.getSiteHierarchyCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new GetSiteHierarchyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSiteHierarchyCompletedHandler(this, new GetSiteHierarchyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -397,10 +397,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSecurityGetRoleFeaturePermTreeOperationCompleted(object arg) {
-            // Nothing is raised while v is null.
-            if ((this.v != null)) {
+            // Nothing is raised while securityGetRoleFeaturePermTreeCompletedHandler is null.
+            if ((this.securityGetRoleFeaturePermTreeCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new SecurityGetRoleFeaturePermTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.securityGetRoleFeaturePermTreeCompletedHandler(this, new SecurityGetRoleFeaturePermTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -434,10 +434,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSecurityUserGrantedFeatureOperationCompleted(object arg) {
-            // With w null, the check's outcome is lost.
-            if ((this.w != null)) {
+            // With securityUserGrantedFeatureCompletedHandler null, the check's outcome is lost.
+            if ((this.securityUserGrantedFeatureCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new SecurityUserGrantedFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.securityUserGrantedFeatureCompletedHandler(this, new SecurityUserGrantedFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -471,10 +471,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSiteFilterGetRowsOperationCompleted(object arg) {
-            // Nothing is raised when x is null.
-            if ((this.x != null)) {
+            // Nothing is raised when siteFilterGetRowsCompletedHandler is null.
+            if ((this.siteFilterGetRowsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new SiteFilterGetRowsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.siteFilterGetRowsCompletedHandler(this, new SiteFilterGetRowsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -508,10 +508,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSyncRoleUsersOperationCompleted(object arg) {
-            // If y is null, the sync outcome, including any error, is silently discarded.
-            if ((this.y != null)) {
+            // If syncRoleUsersCompletedHandler is null, the sync outcome, including any error, is silently discarded.
+            if ((this.syncRoleUsersCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new SyncRoleUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.syncRoleUsersCompletedHandler(this, new SyncRoleUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

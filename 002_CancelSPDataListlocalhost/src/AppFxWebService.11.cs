@@ -9,12 +9,6 @@ namespace CancelSPDataList.localhost {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="AppFxWebServiceSoap", Namespace="Blackbaud.AppFx.WebService.API.1")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceRequest))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(_WSDLInclude))]
     public partial class AppFxWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -42,9 +36,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnServiceInfoGetOperationCompleted(object arg) {
-            if ((this.ServiceInfoGetCompleted != null)) {
+            if ((this.serviceInfoGetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ServiceInfoGetCompleted(this, new ServiceInfoGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.serviceInfoGetCompletedHandler(this, new ServiceInfoGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -70,9 +64,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSessionEndOneWayOperationCompleted(object arg) {
-            if ((this.SessionEndOneWayCompleted != null)) {
+            if ((this.sessionEndOneWayCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SessionEndOneWayCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sessionEndOneWayCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -101,9 +95,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSessionEndOperationCompleted(object arg) {
-            if ((this.SessionEndCompleted != null)) {
+            if ((this.sessionEndCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SessionEndCompleted(this, new SessionEndCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sessionEndCompletedHandler(this, new SessionEndCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -132,9 +126,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSessionStartOperationCompleted(object arg) {
-            if ((this.SessionStartCompleted != null)) {
+            if ((this.sessionStartCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SessionStartCompleted(this, new SessionStartCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sessionStartCompletedHandler(this, new SessionStartCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -163,9 +157,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnShellFeatureSearchOperationCompleted(object arg) {
-            if ((this.ShellFeatureSearchCompleted != null)) {
+            if ((this.shellFeatureSearchCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ShellFeatureSearchCompleted(this, new ShellFeatureSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shellFeatureSearchCompletedHandler(this, new ShellFeatureSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -194,9 +188,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnShellGetAllTasksOperationCompleted(object arg) {
-            if ((this.ShellGetAllTasksCompleted != null)) {
+            if ((this.shellGetAllTasksCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ShellGetAllTasksCompleted(this, new ShellGetAllTasksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shellGetAllTasksCompletedHandler(this, new ShellGetAllTasksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -225,9 +219,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnShellGetBrandOptionsOperationCompleted(object arg) {
-            if ((this.ShellGetBrandOptionsCompleted != null)) {
+            if ((this.shellGetBrandOptionsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ShellGetBrandOptionsCompleted(this, new ShellGetBrandOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shellGetBrandOptionsCompletedHandler(this, new ShellGetBrandOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -256,9 +250,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnShellGetNavigationOperationCompleted(object arg) {
-            if ((this.ShellGetNavigationCompleted != null)) {
+            if ((this.shellGetNavigationCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ShellGetNavigationCompleted(this, new ShellGetNavigationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shellGetNavigationCompletedHandler(this, new ShellGetNavigationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -287,9 +281,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnShellGetQuickFindTasksOperationCompleted(object arg) {
-            if ((this.ShellGetQuickFindTasksCompleted != null)) {
+            if ((this.shellGetQuickFindTasksCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ShellGetQuickFindTasksCompleted(this, new ShellGetQuickFindTasksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shellGetQuickFindTasksCompletedHandler(this, new ShellGetQuickFindTasksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,9 +312,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnShellGetTaskOperationCompleted(object arg) {
-            if ((this.ShellGetTaskCompleted != null)) {
+            if ((this.shellGetTaskCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ShellGetTaskCompleted(this, new ShellGetTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shellGetTaskCompletedHandler(this, new ShellGetTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +343,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnShellGetTaskStatusOperationCompleted(object arg) {
-            if ((this.ShellGetTaskStatusCompleted != null)) {
+            if ((this.shellGetTaskStatusCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ShellGetTaskStatusCompleted(this, new ShellGetTaskStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shellGetTaskStatusCompletedHandler(this, new ShellGetTaskStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -380,9 +374,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnShellGetTaskWizardOperationCompleted(object arg) {
-            if ((this.ShellGetTaskWizardCompleted != null)) {
+            if ((this.shellGetTaskWizardCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ShellGetTaskWizardCompleted(this, new ShellGetTaskWizardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shellGetTaskWizardCompletedHandler(this, new ShellGetTaskWizardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -411,9 +405,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnShellGetUIWidgetOperationCompleted(object arg) {
-            if ((this.ShellGetUIWidgetCompleted != null)) {
+            if ((this.shellGetUIWidgetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ShellGetUIWidgetCompleted(this, new ShellGetUIWidgetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shellGetUIWidgetCompletedHandler(this, new ShellGetUIWidgetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -442,9 +436,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnShellGetUserAvailableUIWidgetsOperationCompleted(object arg) {
-            if ((this.ShellGetUserAvailableUIWidgetsCompleted != null)) {
+            if ((this.shellGetUserAvailableUIWidgetsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ShellGetUserAvailableUIWidgetsCompleted(this, new ShellGetUserAvailableUIWidgetsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shellGetUserAvailableUIWidgetsCompletedHandler(this, new ShellGetUserAvailableUIWidgetsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

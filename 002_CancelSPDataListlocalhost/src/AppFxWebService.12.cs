@@ -7,12 +7,6 @@ namespace CancelSPDataList.localhost {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="AppFxWebServiceSoap", Namespace="Blackbaud.AppFx.WebService.API.1")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceRequest))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(_WSDLInclude))]
     public partial class AppFxWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -40,9 +34,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSmartFieldInformationOperationCompleted(object arg) {
-            if ((this.SmartFieldInformationCompleted != null)) {
+            if ((this.smartFieldInformationCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartFieldInformationCompleted(this, new SmartFieldInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.smartFieldInformationCompletedHandler(this, new SmartFieldInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -71,9 +65,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSmartFieldListOperationCompleted(object arg) {
-            if ((this.SmartFieldListCompleted != null)) {
+            if ((this.smartFieldListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartFieldListCompleted(this, new SmartFieldListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.smartFieldListCompletedHandler(this, new SmartFieldListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -102,9 +96,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSmartFieldParametersLoadOperationCompleted(object arg) {
-            if ((this.SmartFieldParametersLoadCompleted != null)) {
+            if ((this.smartFieldParametersLoadCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartFieldParametersLoadCompleted(this, new SmartFieldParametersLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.smartFieldParametersLoadCompletedHandler(this, new SmartFieldParametersLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -133,9 +127,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSmartFieldSupportsWebUIOperationCompleted(object arg) {
-            if ((this.SmartFieldSupportsWebUICompleted != null)) {
+            if ((this.smartFieldSupportsWebUICompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartFieldSupportsWebUICompleted(this, new SmartFieldSupportsWebUICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.smartFieldSupportsWebUICompletedHandler(this, new SmartFieldSupportsWebUICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -164,9 +158,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSmartQueryGetListOperationCompleted(object arg) {
-            if ((this.SmartQueryGetListCompleted != null)) {
+            if ((this.smartQueryGetListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartQueryGetListCompleted(this, new SmartQueryGetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.smartQueryGetListCompletedHandler(this, new SmartQueryGetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -195,9 +189,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSmartQueryGetMetaDataOperationCompleted(object arg) {
-            if ((this.SmartQueryGetMetaDataCompleted != null)) {
+            if ((this.smartQueryGetMetaDataCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartQueryGetMetaDataCompleted(this, new SmartQueryGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.smartQueryGetMetaDataCompletedHandler(this, new SmartQueryGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -226,9 +220,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSmartQueryInstanceDeleteOperationCompleted(object arg) {
-            if ((this.SmartQueryInstanceDeleteCompleted != null)) {
+            if ((this.smartQueryInstanceDeleteCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartQueryInstanceDeleteCompleted(this, new SmartQueryInstanceDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.smartQueryInstanceDeleteCompletedHandler(this, new SmartQueryInstanceDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -257,9 +251,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSmartQueryInstanceGetIDByNameOperationCompleted(object arg) {
-            if ((this.SmartQueryInstanceGetIDByNameCompleted != null)) {
+            if ((this.smartQueryInstanceGetIDByNameCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartQueryInstanceGetIDByNameCompleted(this, new SmartQueryInstanceGetIDByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.smartQueryInstanceGetIDByNameCompletedHandler(this, new SmartQueryInstanceGetIDByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -288,9 +282,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSmartQueryInstanceGetMetaDataOperationCompleted(object arg) {
-            if ((this.SmartQueryInstanceGetMetaDataCompleted != null)) {
+            if ((this.smartQueryInstanceGetMetaDataCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartQueryInstanceGetMetaDataCompleted(this, new SmartQueryInstanceGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.smartQueryInstanceGetMetaDataCompletedHandler(this, new SmartQueryInstanceGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -319,9 +313,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSmartQueryInstanceSaveOperationCompleted(object arg) {
-            if ((this.SmartQueryInstanceSaveCompleted != null)) {
+            if ((this.smartQueryInstanceSaveCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartQueryInstanceSaveCompleted(this, new SmartQueryInstanceSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.smartQueryInstanceSaveCompletedHandler(this, new SmartQueryInstanceSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -350,9 +344,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSmartQueryInstanceUserGrantedOperationCompleted(object arg) {
-            if ((this.SmartQueryInstanceUserGrantedCompleted != null)) {
+            if ((this.smartQueryInstanceUserGrantedCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartQueryInstanceUserGrantedCompleted(this, new SmartQueryInstanceUserGrantedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.smartQueryInstanceUserGrantedCompletedHandler(this, new SmartQueryInstanceUserGrantedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -381,9 +375,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSmartQueryRefreshStaticIDSetOperationCompleted(object arg) {
-            if ((this.SmartQueryRefreshStaticIDSetCompleted != null)) {
+            if ((this.smartQueryRefreshStaticIDSetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartQueryRefreshStaticIDSetCompleted(this, new SmartQueryRefreshStaticIDSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.smartQueryRefreshStaticIDSetCompletedHandler(this, new SmartQueryRefreshStaticIDSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -2,17 +2,11 @@
 
 namespace CancelSPDataList.localhost {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceRequest))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(_WSDLInclude))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="AppFxWebServiceSoap", Namespace="Blackbaud.AppFx.WebService.API.1")]
     public partial class AppFxWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private void OnSmartQuerySupportsWebUIOperationCompleted(object arg) {
-            if ((this.SmartQuerySupportsWebUICompleted != null)) {
+            if ((this.smartQuerySupportsWebUICompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartQuerySupportsWebUICompleted(this, new SmartQuerySupportsWebUICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.smartQuerySupportsWebUICompletedHandler(this, new SmartQuerySupportsWebUICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -41,9 +35,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnBatchSettingsGetOperationCompleted(object arg) {
-            if ((this.BatchSettingsGetCompleted != null)) {
+            if ((this.batchSettingsGetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BatchSettingsGetCompleted(this, new BatchSettingsGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.batchSettingsGetCompletedHandler(this, new BatchSettingsGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -72,9 +66,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnBatchSettingsSaveOperationCompleted(object arg) {
-            if ((this.BatchSettingsSaveCompleted != null)) {
+            if ((this.batchSettingsSaveCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BatchSettingsSaveCompleted(this, new BatchSettingsSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.batchSettingsSaveCompletedHandler(this, new BatchSettingsSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -103,9 +97,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnShellSettingsGetOperationCompleted(object arg) {
-            if ((this.ShellSettingsGetCompleted != null)) {
+            if ((this.shellSettingsGetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ShellSettingsGetCompleted(this, new ShellSettingsGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shellSettingsGetCompletedHandler(this, new ShellSettingsGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -134,9 +128,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnShellSettingsSaveOperationCompleted(object arg) {
-            if ((this.ShellSettingsSaveCompleted != null)) {
+            if ((this.shellSettingsSaveCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ShellSettingsSaveCompleted(this, new ShellSettingsSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shellSettingsSaveCompletedHandler(this, new ShellSettingsSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -165,9 +159,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnUserDataFormSettingsGetOperationCompleted(object arg) {
-            if ((this.UserDataFormSettingsGetCompleted != null)) {
+            if ((this.userDataFormSettingsGetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserDataFormSettingsGetCompleted(this, new UserDataFormSettingsGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.userDataFormSettingsGetCompletedHandler(this, new UserDataFormSettingsGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,9 +190,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnUserDataFormSettingsUpdateOperationCompleted(object arg) {
-            if ((this.UserDataFormSettingsUpdateCompleted != null)) {
+            if ((this.userDataFormSettingsUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserDataFormSettingsUpdateCompleted(this, new UserDataFormSettingsUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.userDataFormSettingsUpdateCompletedHandler(this, new UserDataFormSettingsUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -227,9 +221,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnUserDataListSettingsGetOperationCompleted(object arg) {
-            if ((this.UserDataListSettingsGetCompleted != null)) {
+            if ((this.userDataListSettingsGetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserDataListSettingsGetCompleted(this, new UserDataListSettingsGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.userDataListSettingsGetCompletedHandler(this, new UserDataListSettingsGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -258,9 +252,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnUserFavoritesGetOperationCompleted(object arg) {
-            if ((this.UserFavoritesGetCompleted != null)) {
+            if ((this.userFavoritesGetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserFavoritesGetCompleted(this, new UserFavoritesGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.userFavoritesGetCompletedHandler(this, new UserFavoritesGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -289,9 +283,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnUserFavoritesSaveOperationCompleted(object arg) {
-            if ((this.UserFavoritesSaveCompleted != null)) {
+            if ((this.userFavoritesSaveCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserFavoritesSaveCompleted(this, new UserFavoritesSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.userFavoritesSaveCompletedHandler(this, new UserFavoritesSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -320,9 +314,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnUserHomePageGetOperationCompleted(object arg) {
-            if ((this.UserHomePageGetCompleted != null)) {
+            if ((this.userHomePageGetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserHomePageGetCompleted(this, new UserHomePageGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.userHomePageGetCompletedHandler(this, new UserHomePageGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,9 +345,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnUserHomePageSaveOperationCompleted(object arg) {
-            if ((this.UserHomePageSaveCompleted != null)) {
+            if ((this.userHomePageSaveCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserHomePageSaveCompleted(this, new UserHomePageSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.userHomePageSaveCompletedHandler(this, new UserHomePageSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -31,13 +31,13 @@ namespace CancelSPDataList.localhost {
         /// rather than being thrown here.
         /// </summary>
         private void OnUserMultiPageHistoryGetOperationCompleted(object arg) {
-            // When cd is null the completion is dropped, and the results and any error of the call
+            // When UserMultiPageHistoryGetCompleted is null the completion is dropped, and the results and any error of the call
             // are lost without notice.
-            if ((this.cd != null)) {
+            if ((this.UserMultiPageHistoryGetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw results, error, cancel flag and user state are passed on unchanged. The
                 // typed wrapper takes the reply from index 0 of the results.
-                this.cd(this, new UserMultiPageHistoryGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserMultiPageHistoryGetCompleted(this, new UserMultiPageHistoryGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -76,10 +76,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnUserPageHistoryGetOperationCompleted(object arg) {
-            // When ce is null the completion is dropped without notice, including any error.
-            if ((this.ce != null)) {
+            // When UserPageHistoryGetCompleted is null the completion is dropped without notice, including any error.
+            if ((this.UserPageHistoryGetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ce(this, new UserPageHistoryGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserPageHistoryGetCompleted(this, new UserPageHistoryGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -112,10 +112,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnUserPageHistoryUpdateOperationCompleted(object arg) {
-            // When cf is null the outcome of the update, success or failure, is discarded.
-            if ((this.cf != null)) {
+            // When UserPageHistoryUpdateCompleted is null the outcome of the update, success or failure, is discarded.
+            if ((this.UserPageHistoryUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cf(this, new UserPageHistoryUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserPageHistoryUpdateCompleted(this, new UserPageHistoryUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -149,10 +149,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnUserPasswordResetOperationCompleted(object arg) {
-            // When cg is null the completion, and with it any failure of the reset, is dropped.
-            if ((this.cg != null)) {
+            // When UserPasswordResetCompleted is null the completion, and with it any failure of the reset, is dropped.
+            if ((this.UserPasswordResetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cg(this, new UserPasswordResetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserPasswordResetCompleted(this, new UserPasswordResetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -183,10 +183,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnUserPasswordResetLinkSendOperationCompleted(object arg) {
-            // When ch is null the completion is dropped, so a failed send goes unreported.
-            if ((this.ch != null)) {
+            // When UserPasswordResetLinkSendCompleted is null the completion is dropped, so a failed send goes unreported.
+            if ((this.UserPasswordResetLinkSendCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ch(this, new UserPasswordResetLinkSendCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserPasswordResetLinkSendCompleted(this, new UserPasswordResetLinkSendCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -217,10 +217,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnUserPasswordResetTokenValidateOperationCompleted(object arg) {
-            // When ci is null the validation result is discarded, including any error.
-            if ((this.ci != null)) {
+            // When UserPasswordResetTokenValidateCompleted is null the validation result is discarded, including any error.
+            if ((this.UserPasswordResetTokenValidateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ci(this, new UserPasswordResetTokenValidateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserPasswordResetTokenValidateCompleted(this, new UserPasswordResetTokenValidateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -252,10 +252,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnUserPrimarySiteGetOperationCompleted(object arg) {
-            // When cj is null the completion is dropped.
-            if ((this.cj != null)) {
+            // When UserPrimarySiteGetCompleted is null the completion is dropped.
+            if ((this.UserPrimarySiteGetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cj(this, new UserPrimarySiteGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserPrimarySiteGetCompleted(this, new UserPrimarySiteGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -286,10 +286,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnUserSearchListPersistentFieldsGetOperationCompleted(object arg) {
-            // When ck is null the completion is dropped.
-            if ((this.ck != null)) {
+            // When UserSearchListPersistentFieldsGetCompleted is null the completion is dropped.
+            if ((this.UserSearchListPersistentFieldsGetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ck(this, new UserSearchListPersistentFieldsGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserSearchListPersistentFieldsGetCompleted(this, new UserSearchListPersistentFieldsGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -321,10 +321,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnUserSearchListSettingsGetOperationCompleted(object arg) {
-            // When cl is null the completion is dropped.
-            if ((this.cl != null)) {
+            // When UserSearchListSettingsGetCompleted is null the completion is dropped.
+            if ((this.UserSearchListSettingsGetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cl(this, new UserSearchListSettingsGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserSearchListSettingsGetCompleted(this, new UserSearchListSettingsGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -356,10 +356,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnUserSearchListSettingsUpdateOperationCompleted(object arg) {
-            // When cm is null the result of the update is lost, including any error.
-            if ((this.cm != null)) {
+            // When UserSearchListSettingsUpdateCompleted is null the result of the update is lost, including any error.
+            if ((this.UserSearchListSettingsUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cm(this, new UserSearchListSettingsUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserSearchListSettingsUpdateCompleted(this, new UserSearchListSettingsUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -390,10 +390,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnUserSearchListTaskHistoryGetOperationCompleted(object arg) {
-            // When cn is null the completion is dropped.
-            if ((this.cn != null)) {
+            // When UserSearchListTaskHistoryGetCompleted is null the completion is dropped.
+            if ((this.UserSearchListTaskHistoryGetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cn(this, new UserSearchListTaskHistoryGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserSearchListTaskHistoryGetCompleted(this, new UserSearchListTaskHistoryGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -425,10 +425,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnUserSearchListTaskHistoryGetListOperationCompleted(object arg) {
-            // When co is null the completion is dropped.
-            if ((this.co != null)) {
+            // When UserSearchListTaskHistoryGetListCompleted is null the completion is dropped.
+            if ((this.UserSearchListTaskHistoryGetListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.co(this, new UserSearchListTaskHistoryGetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserSearchListTaskHistoryGetListCompleted(this, new UserSearchListTaskHistoryGetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -461,10 +461,10 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnAdHocQueryBuildReportDefinitionOperationCompleted(object arg) {
-            // When cp is null the built definition, or any error, is discarded.
-            if ((this.cp != null)) {
+            // When AdHocQueryBuildReportDefinitionCompleted is null the built definition, or any error, is discarded.
+            if ((this.AdHocQueryBuildReportDefinitionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cp(this, new AdHocQueryBuildReportDefinitionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AdHocQueryBuildReportDefinitionCompleted(this, new AdHocQueryBuildReportDefinitionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

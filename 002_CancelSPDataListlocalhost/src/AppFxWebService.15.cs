@@ -52,13 +52,13 @@ namespace CancelSPDataList.localhost {
         private void OnAdHocQueryDeleteOperationCompleted(object arg) {
             // When the field checked here is null, the finished call raises nothing and its reply
             // or error is dropped without notice.
-            if ((this.cq != null)) {
+            if ((this.AdHocQueryDeleteCompleted != null)) {
                 // The reply, the error and the cancel flag are copied unchanged into the
                 // operation's own event args. An error is handed to the handler, not thrown here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // On error or cancel, Results carries no reply. Reading the reply from the event
                 // args is only meaningful when Error is null and Cancelled is false.
-                this.cq(this, new AdHocQueryDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AdHocQueryDeleteCompleted(this, new AdHocQueryDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -98,10 +98,10 @@ namespace CancelSPDataList.localhost {
         /// </summary>
         private void OnAdHocQueryGetDefinitionOperationCompleted(object arg) {
             // When the field checked here is null, the result of the call is discarded.
-            if ((this.cr != null)) {
+            if ((this.AdHocQueryGetDefinitionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled must be checked before the reply is used.
-                this.cr(this, new AdHocQueryGetDefinitionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AdHocQueryGetDefinitionCompleted(this, new AdHocQueryGetDefinitionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -140,10 +140,10 @@ namespace CancelSPDataList.localhost {
         /// </summary>
         private void OnAdHocQueryGetDefinitionForDataListOperationCompleted(object arg) {
             // When the field checked here is null, nothing is raised.
-            if ((this.cs != null)) {
+            if ((this.AdHocQueryGetDefinitionForDataListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The error travels inside the event args, not as a thrown exception.
-                this.cs(this, new AdHocQueryGetDefinitionForDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AdHocQueryGetDefinitionForDataListCompleted(this, new AdHocQueryGetDefinitionForDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -181,10 +181,10 @@ namespace CancelSPDataList.localhost {
         /// </summary>
         private void OnAdHocQueryGetDefinitionForReportOperationCompleted(object arg) {
             // When the field checked here is null, the result is dropped.
-            if ((this.ct != null)) {
+            if ((this.AdHocQueryGetDefinitionForReportCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Check Error and Cancelled before reading the reply.
-                this.ct(this, new AdHocQueryGetDefinitionForReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AdHocQueryGetDefinitionForReportCompleted(this, new AdHocQueryGetDefinitionForReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -222,10 +222,10 @@ namespace CancelSPDataList.localhost {
         /// </summary>
         private void OnAdHocQueryGetDefinitionForSmartQueryOperationCompleted(object arg) {
             // When the field checked here is null, nothing is raised.
-            if ((this.cu != null)) {
+            if ((this.AdHocQueryGetDefinitionForSmartQueryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Check Error and Cancelled before reading the reply.
-                this.cu(this, new AdHocQueryGetDefinitionForSmartQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AdHocQueryGetDefinitionForSmartQueryCompleted(this, new AdHocQueryGetDefinitionForSmartQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -263,10 +263,10 @@ namespace CancelSPDataList.localhost {
         /// </summary>
         private void OnAdHocQueryGetIDByNameOperationCompleted(object arg) {
             // When the field checked here is null, the result is dropped.
-            if ((this.cv != null)) {
+            if ((this.AdHocQueryGetIDByNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Check Error and Cancelled before reading the reply.
-                this.cv(this, new AdHocQueryGetIDByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AdHocQueryGetIDByNameCompleted(this, new AdHocQueryGetIDByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -304,10 +304,10 @@ namespace CancelSPDataList.localhost {
         /// </summary>
         private void OnAdHocQueryGetSettingsOperationCompleted(object arg) {
             // When the field checked here is null, nothing is raised.
-            if ((this.cw != null)) {
+            if ((this.AdHocQueryGetSettingsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Check Error and Cancelled before reading the reply.
-                this.cw(this, new AdHocQueryGetSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AdHocQueryGetSettingsCompleted(this, new AdHocQueryGetSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -345,10 +345,10 @@ namespace CancelSPDataList.localhost {
         /// </summary>
         private void OnAdHocQueryRefreshStaticIDSetOperationCompleted(object arg) {
             // When the field checked here is null, the result is dropped.
-            if ((this.cx != null)) {
+            if ((this.AdHocQueryRefreshStaticIDSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Check Error and Cancelled before reading the reply.
-                this.cx(this, new AdHocQueryRefreshStaticIDSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AdHocQueryRefreshStaticIDSetCompleted(this, new AdHocQueryRefreshStaticIDSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -386,10 +386,10 @@ namespace CancelSPDataList.localhost {
         /// </summary>
         private void OnAdHocQuerySaveOperationCompleted(object arg) {
             // When the field checked here is null, nothing is raised.
-            if ((this.cy != null)) {
+            if ((this.AdHocQuerySaveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Check Error and Cancelled before reading the reply.
-                this.cy(this, new AdHocQuerySaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AdHocQuerySaveCompleted(this, new AdHocQuerySaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -427,10 +427,10 @@ namespace CancelSPDataList.localhost {
         /// </summary>
         private void OnAdHocQuerySaveDataListOperationCompleted(object arg) {
             // When the field checked here is null, the result is dropped.
-            if ((this.cz != null)) {
+            if ((this.adHocQuerySaveDataListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Check Error and Cancelled before reading the reply.
-                this.cz(this, new AdHocQuerySaveDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.adHocQuerySaveDataListCompletedHandler(this, new AdHocQuerySaveDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -468,10 +468,10 @@ namespace CancelSPDataList.localhost {
         /// </summary>
         private void OnAdHocQuerySaveReportOperationCompleted(object arg) {
             // When the field checked here is null, nothing is raised.
-            if ((this.da != null)) {
+            if ((this.adHocQuerySaveReportCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Check Error and Cancelled before reading the reply.
-                this.da(this, new AdHocQuerySaveReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.adHocQuerySaveReportCompletedHandler(this, new AdHocQuerySaveReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -511,10 +511,10 @@ namespace CancelSPDataList.localhost {
         /// </summary>
         private void OnAdHocQuerySaveReportToCatalogAndReportServerOperationCompleted(object arg) {
             // When the field checked here is null, the result is dropped.
-            if ((this.db != null)) {
+            if ((this.adHocQuerySaveReportToCatalogAndReportServerCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Check Error and Cancelled before reading the reply.
-                this.db(this, new AdHocQuerySaveReportToCatalogAndReportServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.adHocQuerySaveReportToCatalogAndReportServerCompletedHandler(this, new AdHocQuerySaveReportToCatalogAndReportServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -8,12 +8,6 @@ namespace CancelSPDataList.localhost {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="AppFxWebServiceSoap", Namespace="Blackbaud.AppFx.WebService.API.1")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceRequest))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(_WSDLInclude))]
     public partial class AppFxWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("Blackbaud.AppFx.WebService.API.1/AdHocQuerySaveSmartQuery", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ResponseErrorHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
@@ -39,9 +33,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnAdHocQuerySaveSmartQueryOperationCompleted(object arg) {
-            if ((this.AdHocQuerySaveSmartQueryCompleted != null)) {
+            if ((this.adHocQuerySaveSmartQueryCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AdHocQuerySaveSmartQueryCompleted(this, new AdHocQuerySaveSmartQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.adHocQuerySaveSmartQueryCompletedHandler(this, new AdHocQuerySaveSmartQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -70,9 +64,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnAdHocQueryUserGrantedOperationCompleted(object arg) {
-            if ((this.AdHocQueryUserGrantedCompleted != null)) {
+            if ((this.adHocQueryUserGrantedCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AdHocQueryUserGrantedCompleted(this, new AdHocQueryUserGrantedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.adHocQueryUserGrantedCompletedHandler(this, new AdHocQueryUserGrantedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -101,9 +95,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnCancelAsyncOperationOperationCompleted(object arg) {
-            if ((this.CancelAsyncOperationCompleted != null)) {
+            if ((this.cancelAsyncOperationCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CancelAsyncOperationCompleted(this, new CancelAsyncOperationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cancelAsyncOperationCompletedHandler(this, new CancelAsyncOperationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -132,9 +126,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnBatchDefaultsLoadOperationCompleted(object arg) {
-            if ((this.BatchDefaultsLoadCompleted != null)) {
+            if ((this.batchDefaultsLoadCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BatchDefaultsLoadCompleted(this, new BatchDefaultsLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.batchDefaultsLoadCompletedHandler(this, new BatchDefaultsLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -163,9 +157,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnBatchDismissExceptionsOperationCompleted(object arg) {
-            if ((this.BatchDismissExceptionsCompleted != null)) {
+            if ((this.batchDismissExceptionsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BatchDismissExceptionsCompleted(this, new BatchDismissExceptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.batchDismissExceptionsCompletedHandler(this, new BatchDismissExceptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -194,9 +188,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnBatchInsertErrorOperationCompleted(object arg) {
-            if ((this.BatchInsertErrorCompleted != null)) {
+            if ((this.batchInsertErrorCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BatchInsertErrorCompleted(this, new BatchInsertErrorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.batchInsertErrorCompletedHandler(this, new BatchInsertErrorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -225,9 +219,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnBatchLoadOperationCompleted(object arg) {
-            if ((this.BatchLoadCompleted != null)) {
+            if ((this.batchLoadCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BatchLoadCompleted(this, new BatchLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.batchLoadCompletedHandler(this, new BatchLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -256,9 +250,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnBatchSaveOperationCompleted(object arg) {
-            if ((this.BatchSaveCompleted != null)) {
+            if ((this.batchSaveCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BatchSaveCompleted(this, new BatchSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.batchSaveCompletedHandler(this, new BatchSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -287,9 +281,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnBatchTemplateGetMetaDataOperationCompleted(object arg) {
-            if ((this.BatchTemplateGetMetaDataCompleted != null)) {
+            if ((this.batchTemplateGetMetaDataCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BatchTemplateGetMetaDataCompleted(this, new BatchTemplateGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.batchTemplateGetMetaDataCompletedHandler(this, new BatchTemplateGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,9 +312,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnBatchTypeGetMetaDataOperationCompleted(object arg) {
-            if ((this.BatchTypeGetMetaDataCompleted != null)) {
+            if ((this.batchTypeGetMetaDataCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BatchTypeGetMetaDataCompleted(this, new BatchTypeGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.batchTypeGetMetaDataCompletedHandler(this, new BatchTypeGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +343,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnBatchValidateOperationCompleted(object arg) {
-            if ((this.BatchValidateCompleted != null)) {
+            if ((this.batchValidateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BatchValidateCompleted(this, new BatchValidateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.batchValidateCompletedHandler(this, new BatchValidateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -380,9 +374,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnBusinessProcessGenerateActiveXScriptOperationCompleted(object arg) {
-            if ((this.BusinessProcessGenerateActiveXScriptCompleted != null)) {
+            if ((this.businessProcessGenerateActiveXScriptCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BusinessProcessGenerateActiveXScriptCompleted(this, new BusinessProcessGenerateActiveXScriptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.businessProcessGenerateActiveXScriptCompletedHandler(this, new BusinessProcessGenerateActiveXScriptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -411,9 +405,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnBusinessProcessInformationOperationCompleted(object arg) {
-            if ((this.BusinessProcessInformationCompleted != null)) {
+            if ((this.businessProcessInformationCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BusinessProcessInformationCompleted(this, new BusinessProcessInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.businessProcessInformationCompletedHandler(this, new BusinessProcessInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -34,14 +34,14 @@ namespace CancelSPDataList.localhost {
         private void OnBusinessProcessOutputLoadOperationCompleted(object arg) {
             // If no handler is attached when the call completes, the reply and any error are
             // dropped without notice. Attach the handler before calling the Async method.
-            if ((this.BusinessProcessOutputLoadCompleted != null)) {
+            if ((this.businessProcessOutputLoadCompletedHandler != null)) {
                 // The base class always passes InvokeCompletedEventArgs here, so this cast matches
                 // what InvokeAsync produces.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error and Cancelled are passed on as received. When Error is set or
                 // Cancelled is true, Results holds no usable reply. Handlers should check those
                 // two first.
-                this.BusinessProcessOutputLoadCompleted(this, new BusinessProcessOutputLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.businessProcessOutputLoadCompletedHandler(this, new BusinessProcessOutputLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -83,9 +83,9 @@ namespace CancelSPDataList.localhost {
         /// subscriber, nothing happens.
         /// </summary>
         private void OnCatalogBrowserGetCatalogItemOperationCompleted(object arg) {
-            if ((this.CatalogBrowserGetCatalogItemCompleted != null)) {
+            if ((this.catalogBrowserGetCatalogItemCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CatalogBrowserGetCatalogItemCompleted(this, new CatalogBrowserGetCatalogItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogBrowserGetCatalogItemCompletedHandler(this, new CatalogBrowserGetCatalogItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -116,9 +116,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnCatalogBrowserGetCatalogResourceOperationCompleted(object arg) {
-            if ((this.CatalogBrowserGetCatalogResourceCompleted != null)) {
+            if ((this.catalogBrowserGetCatalogResourceCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CatalogBrowserGetCatalogResourceCompleted(this, new CatalogBrowserGetCatalogResourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogBrowserGetCatalogResourceCompletedHandler(this, new CatalogBrowserGetCatalogResourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -149,9 +149,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnCatalogBrowserGetDependencyTreeOperationCompleted(object arg) {
-            if ((this.CatalogBrowserGetDependencyTreeCompleted != null)) {
+            if ((this.catalogBrowserGetDependencyTreeCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CatalogBrowserGetDependencyTreeCompleted(this, new CatalogBrowserGetDependencyTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogBrowserGetDependencyTreeCompletedHandler(this, new CatalogBrowserGetDependencyTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -181,9 +181,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnCatalogBrowserGetItemByIDOperationCompleted(object arg) {
-            if ((this.CatalogBrowserGetItemByIDCompleted != null)) {
+            if ((this.catalogBrowserGetItemByIDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CatalogBrowserGetItemByIDCompleted(this, new CatalogBrowserGetItemByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogBrowserGetItemByIDCompletedHandler(this, new CatalogBrowserGetItemByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -214,9 +214,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnCatalogBrowserGetItemsOperationCompleted(object arg) {
-            if ((this.CatalogBrowserGetItemsCompleted != null)) {
+            if ((this.catalogBrowserGetItemsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CatalogBrowserGetItemsCompleted(this, new CatalogBrowserGetItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogBrowserGetItemsCompletedHandler(this, new CatalogBrowserGetItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -246,9 +246,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnCatalogBrowserLoadCatalogItemOperationCompleted(object arg) {
-            if ((this.CatalogBrowserLoadCatalogItemCompleted != null)) {
+            if ((this.catalogBrowserLoadCatalogItemCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CatalogBrowserLoadCatalogItemCompleted(this, new CatalogBrowserLoadCatalogItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogBrowserLoadCatalogItemCompletedHandler(this, new CatalogBrowserLoadCatalogItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -284,9 +284,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnCodeTableEntryAddOperationCompleted(object arg) {
-            if ((this.CodeTableEntryAddCompleted != null)) {
+            if ((this.codeTableEntryAddCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CodeTableEntryAddCompleted(this, new CodeTableEntryAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.codeTableEntryAddCompletedHandler(this, new CodeTableEntryAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -317,9 +317,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnCodeTableEntryDeleteOperationCompleted(object arg) {
-            if ((this.CodeTableEntryDeleteCompleted != null)) {
+            if ((this.codeTableEntryDeleteCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CodeTableEntryDeleteCompleted(this, new CodeTableEntryDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.codeTableEntryDeleteCompletedHandler(this, new CodeTableEntryDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -350,9 +350,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnCodeTableEntryGetDataOperationCompleted(object arg) {
-            if ((this.CodeTableEntryGetDataCompleted != null)) {
+            if ((this.codeTableEntryGetDataCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CodeTableEntryGetDataCompleted(this, new CodeTableEntryGetDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.codeTableEntryGetDataCompletedHandler(this, new CodeTableEntryGetDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -386,9 +386,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnCodeTableEntryGetDescriptionOperationCompleted(object arg) {
-            if ((this.CodeTableEntryGetDescriptionCompleted != null)) {
+            if ((this.codeTableEntryGetDescriptionCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CodeTableEntryGetDescriptionCompleted(this, new CodeTableEntryGetDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.codeTableEntryGetDescriptionCompletedHandler(this, new CodeTableEntryGetDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -419,9 +419,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnCodeTableEntryGetIDOperationCompleted(object arg) {
-            if ((this.CodeTableEntryGetIDCompleted != null)) {
+            if ((this.codeTableEntryGetIDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CodeTableEntryGetIDCompleted(this, new CodeTableEntryGetIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.codeTableEntryGetIDCompletedHandler(this, new CodeTableEntryGetIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -455,9 +455,9 @@ namespace CancelSPDataList.localhost {
         /// With no handler attached, the list reply is discarded.
         /// </summary>
         private void OnCodeTableEntryGetListOperationCompleted(object arg) {
-            if ((this.CodeTableEntryGetListCompleted != null)) {
+            if ((this.codeTableEntryGetListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CodeTableEntryGetListCompleted(this, new CodeTableEntryGetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.codeTableEntryGetListCompletedHandler(this, new CodeTableEntryGetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -7,12 +7,6 @@ namespace CancelSPDataList.localhost {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="AppFxWebServiceSoap", Namespace="Blackbaud.AppFx.WebService.API.1")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceRequest))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(_WSDLInclude))]
     public partial class AppFxWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -40,9 +34,9 @@ namespace CancelSPDataList.localhost {
         }
 
         private void OnCodeTableEntryUpdateOperationCompleted(object arg) {
-            if ((this.CodeTableEntryUpdateCompleted != null)) {
+            if ((this.codeTableEntryUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CodeTableEntryUpdateCompleted(this, new CodeTableEntryUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.codeTableEntryUpdateCompletedHandler(this, new CodeTableEntryUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -71,9 +65,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnCodeTableGetDescriptionOperationCompleted(object arg) {
-            if ((this.CodeTableGetDescriptionCompleted != null)) {
+            if ((this.codeTableGetDescriptionCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CodeTableGetDescriptionCompleted(this, new CodeTableGetDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.codeTableGetDescriptionCompletedHandler(this, new CodeTableGetDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -102,9 +96,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnCodeTableGetLookupInfoOperationCompleted(object arg) {
-            if ((this.CodeTableGetLookupInfoCompleted != null)) {
+            if ((this.codeTableGetLookupInfoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CodeTableGetLookupInfoCompleted(this, new CodeTableGetLookupInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.codeTableGetLookupInfoCompletedHandler(this, new CodeTableGetLookupInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -133,9 +127,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnConditionSettingExistsOperationCompleted(object arg) {
-            if ((this.ConditionSettingExistsCompleted != null)) {
+            if ((this.conditionSettingExistsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ConditionSettingExistsCompleted(this, new ConditionSettingExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.conditionSettingExistsCompletedHandler(this, new ConditionSettingExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -164,9 +158,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnConfigurationDataInformationOperationCompleted(object arg) {
-            if ((this.ConfigurationDataInformationCompleted != null)) {
+            if ((this.configurationDataInformationCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ConfigurationDataInformationCompleted(this, new ConfigurationDataInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.configurationDataInformationCompletedHandler(this, new ConfigurationDataInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -195,9 +189,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnConfigurationDataListOperationCompleted(object arg) {
-            if ((this.ConfigurationDataListCompleted != null)) {
+            if ((this.configurationDataListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ConfigurationDataListCompleted(this, new ConfigurationDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.configurationDataListCompletedHandler(this, new ConfigurationDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -226,9 +220,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnCountryGetFormatsOperationCompleted(object arg) {
-            if ((this.CountryGetFormatsCompleted != null)) {
+            if ((this.countryGetFormatsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CountryGetFormatsCompleted(this, new CountryGetFormatsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.countryGetFormatsCompletedHandler(this, new CountryGetFormatsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -257,9 +251,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnCountryStateGetIDOperationCompleted(object arg) {
-            if ((this.CountryStateGetIDCompleted != null)) {
+            if ((this.countryStateGetIDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CountryStateGetIDCompleted(this, new CountryStateGetIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.countryStateGetIDCompletedHandler(this, new CountryStateGetIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -288,9 +282,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnCreditCardVaultOperationCompleted(object arg) {
-            if ((this.CreditCardVaultCompleted != null)) {
+            if ((this.creditCardVaultCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreditCardVaultCompleted(this, new CreditCardVaultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.creditCardVaultCompletedHandler(this, new CreditCardVaultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -319,9 +313,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnCurrencyExchangeRateGetOperationCompleted(object arg) {
-            if ((this.CurrencyExchangeRateGetCompleted != null)) {
+            if ((this.currencyExchangeRateGetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CurrencyExchangeRateGetCompleted(this, new CurrencyExchangeRateGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.currencyExchangeRateGetCompletedHandler(this, new CurrencyExchangeRateGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -350,9 +344,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnCurrencyExchangeRateGetLatestOperationCompleted(object arg) {
-            if ((this.CurrencyExchangeRateGetLatestCompleted != null)) {
+            if ((this.currencyExchangeRateGetLatestCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CurrencyExchangeRateGetLatestCompleted(this, new CurrencyExchangeRateGetLatestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.currencyExchangeRateGetLatestCompletedHandler(this, new CurrencyExchangeRateGetLatestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -381,9 +375,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnCurrencyGetOperationCompleted(object arg) {
-            if ((this.CurrencyGetCompleted != null)) {
+            if ((this.currencyGetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CurrencyGetCompleted(this, new CurrencyGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.currencyGetCompletedHandler(this, new CurrencyGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -412,9 +406,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnDashboardGetMetaDataOperationCompleted(object arg) {
-            if ((this.DashboardGetMetaDataCompleted != null)) {
+            if ((this.dashboardGetMetaDataCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DashboardGetMetaDataCompleted(this, new DashboardGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dashboardGetMetaDataCompletedHandler(this, new DashboardGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

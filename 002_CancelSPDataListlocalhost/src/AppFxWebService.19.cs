@@ -29,14 +29,14 @@ namespace CancelSPDataList.localhost {
         /// the result, any error and any cancellation are all dropped silently.
         /// </summary>
         private void OnDataFormGetDropDownValueListOperationCompleted(object arg) {
-            if ((this.DataFormGetDropDownValueListCompleted != null)) {
+            if ((this.dataFormGetDropDownValueListCompletedHandler != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by the base class, so
                 // this cast holds for every completion routed here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error and Cancelled are passed through unchanged. A failed call reaches
                 // the handler as a non-null Error rather than as a thrown exception, so handlers
                 // must check Error and Cancelled before reading the reply.
-                this.DataFormGetDropDownValueListCompleted(this, new DataFormGetDropDownValueListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dataFormGetDropDownValueListCompletedHandler(this, new DataFormGetDropDownValueListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -88,9 +88,9 @@ namespace CancelSPDataList.localhost {
         /// reply is discarded.
         /// </summary>
         private void OnDataFormInstanceGetMetaDataOperationCompleted(object arg) {
-            if ((this.DataFormInstanceGetMetaDataCompleted != null)) {
+            if ((this.dataFormInstanceGetMetaDataCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DataFormInstanceGetMetaDataCompleted(this, new DataFormInstanceGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dataFormInstanceGetMetaDataCompletedHandler(this, new DataFormInstanceGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -134,9 +134,9 @@ namespace CancelSPDataList.localhost {
         /// is thrown on this path.
         /// </summary>
         private void OnDataFormLoadOperationCompleted(object arg) {
-            if ((this.DataFormLoadCompleted != null)) {
+            if ((this.dataFormLoadCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DataFormLoadCompleted(this, new DataFormLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dataFormLoadCompletedHandler(this, new DataFormLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -179,9 +179,9 @@ namespace CancelSPDataList.localhost {
         /// If no handler is attached, a failed save goes unreported on the asynchronous path.
         /// </summary>
         private void OnDataFormSaveOperationCompleted(object arg) {
-            if ((this.DataFormSaveCompleted != null)) {
+            if ((this.dataFormSaveCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DataFormSaveCompleted(this, new DataFormSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dataFormSaveCompletedHandler(this, new DataFormSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,9 +219,9 @@ namespace CancelSPDataList.localhost {
         /// Cancelled through unchanged.
         /// </summary>
         private void OnDataFormSupportsWebUIOperationCompleted(object arg) {
-            if ((this.DataFormSupportsWebUICompleted != null)) {
+            if ((this.dataFormSupportsWebUICompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DataFormSupportsWebUICompleted(this, new DataFormSupportsWebUICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dataFormSupportsWebUICompletedHandler(this, new DataFormSupportsWebUICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -258,9 +258,9 @@ namespace CancelSPDataList.localhost {
         /// Results are dropped when no handler is attached.
         /// </summary>
         private void OnDataListGetMetaDataOperationCompleted(object arg) {
-            if ((this.DataListGetMetaDataCompleted != null)) {
+            if ((this.dataListGetMetaDataCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DataListGetMetaDataCompleted(this, new DataListGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dataListGetMetaDataCompletedHandler(this, new DataListGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -303,9 +303,9 @@ namespace CancelSPDataList.localhost {
         /// its request.
         /// </summary>
         private void OnDataListLoadMoreOperationCompleted(object arg) {
-            if ((this.DataListLoadMoreCompleted != null)) {
+            if ((this.dataListLoadMoreCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DataListLoadMoreCompleted(this, new DataListLoadMoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dataListLoadMoreCompletedHandler(this, new DataListLoadMoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -342,9 +342,9 @@ namespace CancelSPDataList.localhost {
         /// Nothing is raised if no handler is attached.
         /// </summary>
         private void OnSimpleDataListGetMetaDataOperationCompleted(object arg) {
-            if ((this.SimpleDataListGetMetaDataCompleted != null)) {
+            if ((this.simpleDataListGetMetaDataCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SimpleDataListGetMetaDataCompleted(this, new SimpleDataListGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.simpleDataListGetMetaDataCompletedHandler(this, new SimpleDataListGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -380,9 +380,9 @@ namespace CancelSPDataList.localhost {
         /// The translation reply reaches the caller only through this event.
         /// </summary>
         private void OnSimpleDataListGetTranslationOperationCompleted(object arg) {
-            if ((this.SimpleDataListGetTranslationCompleted != null)) {
+            if ((this.simpleDataListGetTranslationCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SimpleDataListGetTranslationCompleted(this, new SimpleDataListGetTranslationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.simpleDataListGetTranslationCompletedHandler(this, new SimpleDataListGetTranslationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -418,9 +418,9 @@ namespace CancelSPDataList.localhost {
         /// Errors are delivered in the event args, never thrown, on this path.
         /// </summary>
         private void OnSimpleDataListLoadOperationCompleted(object arg) {
-            if ((this.SimpleDataListLoadCompleted != null)) {
+            if ((this.simpleDataListLoadCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SimpleDataListLoadCompleted(this, new SimpleDataListLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.simpleDataListLoadCompletedHandler(this, new SimpleDataListLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -456,9 +456,9 @@ namespace CancelSPDataList.localhost {
         /// The reply is discarded when no handler is attached.
         /// </summary>
         private void OnEmailGetDbMailConfigInfoOperationCompleted(object arg) {
-            if ((this.EmailGetDbMailConfigInfoCompleted != null)) {
+            if ((this.emailGetDbMailConfigInfoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EmailGetDbMailConfigInfoCompleted(this, new EmailGetDbMailConfigInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.emailGetDbMailConfigInfoCompletedHandler(this, new EmailGetDbMailConfigInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -496,9 +496,9 @@ namespace CancelSPDataList.localhost {
         /// A failed send is visible only through Error on the event args.
         /// </summary>
         private void OnEmailSendToAppUserOperationCompleted(object arg) {
-            if ((this.EmailSendToAppUserCompleted != null)) {
+            if ((this.emailSendToAppUserCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EmailSendToAppUserCompleted(this, new EmailSendToAppUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.emailSendToAppUserCompletedHandler(this, new EmailSendToAppUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -534,9 +534,9 @@ namespace CancelSPDataList.localhost {
         /// Status replies are dropped when no handler is attached.
         /// </summary>
         private void OnGetGeneralPurposeEmailStatusOperationCompleted(object arg) {
-            if ((this.GetGeneralPurposeEmailStatusCompleted != null)) {
+            if ((this.getGeneralPurposeEmailStatusCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetGeneralPurposeEmailStatusCompleted(this, new GetGeneralPurposeEmailStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGeneralPurposeEmailStatusCompletedHandler(this, new GetGeneralPurposeEmailStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

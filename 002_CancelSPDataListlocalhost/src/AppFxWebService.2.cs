@@ -9,154 +9,154 @@ namespace CancelSPDataList.localhost {
         public event RecordOperationGetMetaDataCompletedEventHandler RecordOperationGetMetaDataCompleted {
             // Each completion event stores its handlers in its own delegate field; adding or
             // removing a handler only changes that field's invocation list.
-            add { this.a += value; }
-            remove { this.a -= value; }
+            add { this.recordOperationGetMetaDataCompletedHandler += value; }
+            remove { this.recordOperationGetMetaDataCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event RecordOperationGetPromptCompletedEventHandler RecordOperationGetPromptCompleted {
-            add { this.b += value; }
-            remove { this.b -= value; }
+            add { this.recordOperationGetPromptCompletedHandler += value; }
+            remove { this.recordOperationGetPromptCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event RecordOperationPerformCompletedEventHandler RecordOperationPerformCompleted {
-            add { this.c += value; }
-            remove { this.c -= value; }
+            add { this.recordOperationPerformCompletedHandler += value; }
+            remove { this.recordOperationPerformCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ReportRootFoldersGetListCompletedEventHandler ReportRootFoldersGetListCompleted {
-            add { this.d += value; }
-            remove { this.d -= value; }
+            add { this.reportRootFoldersGetListCompletedHandler += value; }
+            remove { this.reportRootFoldersGetListCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ReportsExportCompletedEventHandler ReportsExportCompleted {
             // Handlers for ReportsExportCompleted are kept in field f.
-            add { this.f += value; }
-            remove { this.f -= value; }
+            add { this.reportsExportCompletedHandler += value; }
+            remove { this.reportsExportCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ReportsGenerateReportModelCompletedEventHandler ReportsGenerateReportModelCompleted {
-            add { this.g += value; }
-            remove { this.g -= value; }
+            add { this.reportsGenerateReportModelCompletedHandler += value; }
+            remove { this.reportsGenerateReportModelCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ReportsGetDataSourceCompletedEventHandler ReportsGetDataSourceCompleted {
-            add { this.h += value; }
-            remove { this.h -= value; }
+            add { this.reportsGetDataSourceCompletedHandler += value; }
+            remove { this.reportsGetDataSourceCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ReportsGetReportParametersCompletedEventHandler ReportsGetReportParametersCompleted {
-            add { this.i += value; }
-            remove { this.i -= value; }
+            add { this.reportsGetReportParametersCompletedHandler += value; }
+            remove { this.reportsGetReportParametersCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ReportsGetReportSpecCompletedEventHandler ReportsGetReportSpecCompleted {
-            add { this.j += value; }
-            remove { this.j -= value; }
+            add { this.reportsGetReportSpecCompletedHandler += value; }
+            remove { this.reportsGetReportSpecCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ReportsGetReportSpecByNameCompletedEventHandler ReportsGetReportSpecByNameCompleted {
-            add { this.k += value; }
-            remove { this.k -= value; }
+            add { this.reportsGetReportSpecByNameCompletedHandler += value; }
+            remove { this.reportsGetReportSpecByNameCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ReportsGetURLsCompletedEventHandler ReportsGetURLsCompleted {
-            add { this.l += value; }
-            remove { this.l -= value; }
+            add { this.reportsGetURLsCompletedHandler += value; }
+            remove { this.reportsGetURLsCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ReportsPublishServerReportToCatalogCompletedEventHandler ReportsPublishServerReportToCatalogCompleted {
-            add { this.m += value; }
-            remove { this.m -= value; }
+            add { this.reportsPublishServerReportToCatalogCompletedHandler += value; }
+            remove { this.reportsPublishServerReportToCatalogCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ReportsSaveLinkedReportCompletedEventHandler ReportsSaveLinkedReportCompleted {
-            add { this.n += value; }
-            remove { this.n -= value; }
+            add { this.reportsSaveLinkedReportCompletedHandler += value; }
+            remove { this.reportsSaveLinkedReportCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event SearchListFormSupportsWebUICompletedEventHandler SearchListFormSupportsWebUICompleted {
-            add { this.o += value; }
-            remove { this.o -= value; }
+            add { this.searchListFormSupportsWebUICompletedHandler += value; }
+            remove { this.searchListFormSupportsWebUICompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event SearchListGetListCompletedEventHandler SearchListGetListCompleted {
-            add { this.p += value; }
-            remove { this.p -= value; }
+            add { this.searchListGetListCompletedHandler += value; }
+            remove { this.searchListGetListCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event SearchListGetMetaDataCompletedEventHandler SearchListGetMetaDataCompleted {
-            add { this.q += value; }
-            remove { this.q -= value; }
+            add { this.searchListGetMetaDataCompletedHandler += value; }
+            remove { this.searchListGetMetaDataCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event SearchListGetTranslationCompletedEventHandler SearchListGetTranslationCompleted {
-            add { this.r += value; }
-            remove { this.r -= value; }
+            add { this.searchListGetTranslationCompletedHandler += value; }
+            remove { this.searchListGetTranslationCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event SearchListReplacementGetCompletedEventHandler SearchListReplacementGetCompleted {
-            add { this.s += value; }
-            remove { this.s -= value; }
+            add { this.searchListReplacementGetCompletedHandler += value; }
+            remove { this.searchListReplacementGetCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetADGroupSidCompletedEventHandler GetADGroupSidCompleted {
             // Handlers for GetADGroupSidCompleted are kept in field t.
-            add { this.t += value; }
-            remove { this.t -= value; }
+            add { this.getADGroupSidCompletedHandler += value; }
+            remove { this.getADGroupSidCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetSiteHierarchyCompletedEventHandler GetSiteHierarchyCompleted {
-            add { this.u += value; }
-            remove { this.u -= value; }
+            add { this.getSiteHierarchyCompletedHandler += value; }
+            remove { this.getSiteHierarchyCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event SecurityGetRoleFeaturePermTreeCompletedEventHandler SecurityGetRoleFeaturePermTreeCompleted {
-            add { this.v += value; }
-            remove { this.v -= value; }
+            add { this.securityGetRoleFeaturePermTreeCompletedHandler += value; }
+            remove { this.securityGetRoleFeaturePermTreeCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event SecurityUserGrantedFeatureCompletedEventHandler SecurityUserGrantedFeatureCompleted {
-            add { this.w += value; }
-            remove { this.w -= value; }
+            add { this.securityUserGrantedFeatureCompletedHandler += value; }
+            remove { this.securityUserGrantedFeatureCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event SiteFilterGetRowsCompletedEventHandler SiteFilterGetRowsCompleted {
-            add { this.x += value; }
-            remove { this.x -= value; }
+            add { this.siteFilterGetRowsCompletedHandler += value; }
+            remove { this.siteFilterGetRowsCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event SyncRoleUsersCompletedEventHandler SyncRoleUsersCompleted {
-            add { this.y += value; }
-            remove { this.y -= value; }
+            add { this.syncRoleUsersCompletedHandler += value; }
+            remove { this.syncRoleUsersCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event SystemRoleAddWebLocalUserCompletedEventHandler SystemRoleAddWebLocalUserCompleted {
-            add { this.z += value; }
-            remove { this.z -= value; }
+            add { this.systemRoleAddWebLocalUserCompletedHandler += value; }
+            remove { this.systemRoleAddWebLocalUserCompletedHandler -= value; }
         }
         
         /// <remarks/>

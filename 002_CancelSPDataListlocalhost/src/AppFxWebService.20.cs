@@ -12,12 +12,12 @@ namespace CancelSPDataList.localhost {
         /// before starting the call if the outcome matters.
         /// </summary>
         private void OnSendGeneralPurposeEmailOperationCompleted(object arg) {
-            if ((this.SendGeneralPurposeEmailCompleted != null)) {
+            if ((this.sendGeneralPurposeEmailCompletedHandler != null)) {
                 // The base class always passes an InvokeCompletedEventArgs as the state for this
                 // callback, so this cast is the only unpacking step. Results, Error, Cancelled and
                 // UserState are copied unchanged into the typed event arguments.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SendGeneralPurposeEmailCompleted(this, new SendGeneralPurposeEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendGeneralPurposeEmailCompletedHandler(this, new SendGeneralPurposeEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -66,11 +66,11 @@ namespace CancelSPDataList.localhost {
         /// failed or was cancelled. If no handler is attached, the outcome is discarded.
         /// </summary>
         private void OnExportDefinitionGetIDByNameOperationCompleted(object arg) {
-            if ((this.ExportDefinitionGetIDByNameCompleted != null)) {
+            if ((this.exportDefinitionGetIDByNameCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error is set instead of an exception being thrown, so handlers must check Error
                 // and Cancelled before reading the reply.
-                this.ExportDefinitionGetIDByNameCompleted(this, new ExportDefinitionGetIDByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.exportDefinitionGetIDByNameCompletedHandler(this, new ExportDefinitionGetIDByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -109,9 +109,9 @@ namespace CancelSPDataList.localhost {
         private void OnExportDefinitionLoadOperationCompleted(object arg) {
             // Checking for handlers here means that starting the asynchronous call without
             // subscribing gives no feedback at all, even on failure.
-            if ((this.ExportDefinitionLoadCompleted != null)) {
+            if ((this.exportDefinitionLoadCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ExportDefinitionLoadCompleted(this, new ExportDefinitionLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.exportDefinitionLoadCompletedHandler(this, new ExportDefinitionLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -149,9 +149,9 @@ namespace CancelSPDataList.localhost {
         private void OnExportDefinitionSaveOperationCompleted(object arg) {
             // If nothing is subscribed to ExportDefinitionSaveCompleted, a failed save started
             // this way is not reported anywhere.
-            if ((this.ExportDefinitionSaveCompleted != null)) {
+            if ((this.exportDefinitionSaveCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ExportDefinitionSaveCompleted(this, new ExportDefinitionSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.exportDefinitionSaveCompletedHandler(this, new ExportDefinitionSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -191,9 +191,9 @@ namespace CancelSPDataList.localhost {
         private void OnGlobalChangeInformationOperationCompleted(object arg) {
             // This reads the event at completion, so handlers added after the call starts but
             // before it finishes still receive the result.
-            if ((this.GlobalChangeInformationCompleted != null)) {
+            if ((this.globalChangeInformationCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GlobalChangeInformationCompleted(this, new GlobalChangeInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.globalChangeInformationCompletedHandler(this, new GlobalChangeInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -229,9 +229,9 @@ namespace CancelSPDataList.localhost {
         
         private void OnGlobalChangeListOperationCompleted(object arg) {
             // If no handler is attached, the list reply is simply discarded.
-            if ((this.GlobalChangeListCompleted != null)) {
+            if ((this.globalChangeListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GlobalChangeListCompleted(this, new GlobalChangeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.globalChangeListCompletedHandler(this, new GlobalChangeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -269,9 +269,9 @@ namespace CancelSPDataList.localhost {
         private void OnGlobalChangeParametersLoadOperationCompleted(object arg) {
             // Errors and cancellation reach the caller only through the event arguments built on
             // the next line.
-            if ((this.GlobalChangeParametersLoadCompleted != null)) {
+            if ((this.globalChangeParametersLoadCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GlobalChangeParametersLoadCompleted(this, new GlobalChangeParametersLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.globalChangeParametersLoadCompletedHandler(this, new GlobalChangeParametersLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -308,9 +308,9 @@ namespace CancelSPDataList.localhost {
         private void OnGlobalChangeSupportsWebUIOperationCompleted(object arg) {
             // Starting the call without a handler leaves the caller with no way to learn the
             // answer.
-            if ((this.GlobalChangeSupportsWebUICompleted != null)) {
+            if ((this.globalChangeSupportsWebUICompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GlobalChangeSupportsWebUICompleted(this, new GlobalChangeSupportsWebUICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.globalChangeSupportsWebUICompletedHandler(this, new GlobalChangeSupportsWebUICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -346,9 +346,9 @@ namespace CancelSPDataList.localhost {
         
         private void OnIDMapOperationCompleted(object arg) {
             // A missing handler discards the mapping result silently.
-            if ((this.IDMapCompleted != null)) {
+            if ((this.idMapCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IDMapCompleted(this, new IDMapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.idMapCompletedHandler(this, new IDMapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -383,9 +383,9 @@ namespace CancelSPDataList.localhost {
         
         private void OnAllProductsExpiredOperationCompleted(object arg) {
             // The product check result is lost if nobody has subscribed.
-            if ((this.AllProductsExpiredCompleted != null)) {
+            if ((this.allProductsExpiredCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AllProductsExpiredCompleted(this, new AllProductsExpiredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.allProductsExpiredCompletedHandler(this, new AllProductsExpiredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -420,9 +420,9 @@ namespace CancelSPDataList.localhost {
         private void OnGetInstalledProductListOperationCompleted(object arg) {
             // The event is read at completion time, so a late subscription still receives the
             // result.
-            if ((this.GetInstalledProductListCompleted != null)) {
+            if ((this.getInstalledProductListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetInstalledProductListCompleted(this, new GetInstalledProductListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInstalledProductListCompletedHandler(this, new GetInstalledProductListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -455,9 +455,9 @@ namespace CancelSPDataList.localhost {
         
         private void OnInstalledProductCountOperationCompleted(object arg) {
             // Without a handler, the count is discarded.
-            if ((this.InstalledProductCountCompleted != null)) {
+            if ((this.installedProductCountCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.InstalledProductCountCompleted(this, new InstalledProductCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.installedProductCountCompletedHandler(this, new InstalledProductCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -488,9 +488,9 @@ namespace CancelSPDataList.localhost {
         
         private void OnProductIsOperationCompleted(object arg) {
             // Errors are delivered in the event arguments, so handlers must check Error first.
-            if ((this.ProductIsCompleted != null)) {
+            if ((this.productIsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ProductIsCompleted(this, new ProductIsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.productIsCompletedHandler(this, new ProductIsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -522,9 +522,9 @@ namespace CancelSPDataList.localhost {
         
         private void OnUnlockModuleOperationCompleted(object arg) {
             // If no handler is attached, a failed unlock started asynchronously goes unreported.
-            if ((this.UnlockModuleCompleted != null)) {
+            if ((this.unlockModuleCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UnlockModuleCompleted(this, new UnlockModuleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.unlockModuleCompletedHandler(this, new UnlockModuleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

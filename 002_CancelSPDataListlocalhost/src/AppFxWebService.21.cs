@@ -5,11 +5,11 @@ namespace CancelSPDataList.localhost {
         /// background call are thrown away.
         /// </summary>
         private void OnUpdateProductsListOperationCompleted(object arg) {
-            if ((this.UpdateProductsListCompleted != null)) {
+            if ((this.updateProductsListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args wrap the raw results. Check Error and Cancelled before reading
                 // the reply, because reading it after a failure throws.
-                this.UpdateProductsListCompleted(this, new UpdateProductsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateProductsListCompletedHandler(this, new UpdateProductsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -70,12 +70,12 @@ namespace CancelSPDataList.localhost {
         private void OnKpiDashboardGetMetaDataOperationCompleted(object arg) {
             // With no handler attached, the outcome, including any exception, is discarded without
             // notice.
-            if ((this.KpiDashboardGetMetaDataCompleted != null)) {
+            if ((this.kpiDashboardGetMetaDataCompletedHandler != null)) {
                 // The argument is always the framework's InvokeCompletedEventArgs. Its Results
                 // array is what the typed event args read the reply from, and reading the reply
                 // throws if Error is set or Cancelled is true.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KpiDashboardGetMetaDataCompleted(this, new KpiDashboardGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kpiDashboardGetMetaDataCompletedHandler(this, new KpiDashboardGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -113,9 +113,9 @@ namespace CancelSPDataList.localhost {
         
         private void OnKpiDashboardSaveOperationCompleted(object arg) {
             // Unhandled outcomes, errors included, are dropped.
-            if ((this.KpiDashboardSaveCompleted != null)) {
+            if ((this.kpiDashboardSaveCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KpiDashboardSaveCompleted(this, new KpiDashboardSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kpiDashboardSaveCompletedHandler(this, new KpiDashboardSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -146,9 +146,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnKpiGetMetaDataOperationCompleted(object arg) {
-            if ((this.KpiGetMetaDataCompleted != null)) {
+            if ((this.kpiGetMetaDataCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KpiGetMetaDataCompleted(this, new KpiGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kpiGetMetaDataCompletedHandler(this, new KpiGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -178,9 +178,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnKpiGetTreeOperationCompleted(object arg) {
-            if ((this.KpiGetTreeCompleted != null)) {
+            if ((this.kpiGetTreeCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KpiGetTreeCompleted(this, new KpiGetTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kpiGetTreeCompletedHandler(this, new KpiGetTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -213,9 +213,9 @@ namespace CancelSPDataList.localhost {
         
         private void OnKpiInstanceDeleteOperationCompleted(object arg) {
             // The outcome is lost if nothing is subscribed.
-            if ((this.KpiInstanceDeleteCompleted != null)) {
+            if ((this.kpiInstanceDeleteCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KpiInstanceDeleteCompleted(this, new KpiInstanceDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kpiInstanceDeleteCompletedHandler(this, new KpiInstanceDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -246,9 +246,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnKpiInstanceGetDynamicGoalValueOperationCompleted(object arg) {
-            if ((this.KpiInstanceGetDynamicGoalValueCompleted != null)) {
+            if ((this.kpiInstanceGetDynamicGoalValueCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KpiInstanceGetDynamicGoalValueCompleted(this, new KpiInstanceGetDynamicGoalValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kpiInstanceGetDynamicGoalValueCompletedHandler(this, new KpiInstanceGetDynamicGoalValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -279,9 +279,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnKpiInstanceGetIDByNameOperationCompleted(object arg) {
-            if ((this.KpiInstanceGetIDByNameCompleted != null)) {
+            if ((this.kpiInstanceGetIDByNameCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KpiInstanceGetIDByNameCompleted(this, new KpiInstanceGetIDByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kpiInstanceGetIDByNameCompletedHandler(this, new KpiInstanceGetIDByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -311,9 +311,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnKpiInstanceGetListByKpiCatalogIDOperationCompleted(object arg) {
-            if ((this.KpiInstanceGetListByKpiCatalogIDCompleted != null)) {
+            if ((this.KpiInstanceGetListByKpiCatalogIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KpiInstanceGetListByKpiCatalogIDCompleted(this, new KpiInstanceGetListByKpiCatalogIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.KpiInstanceGetListByKpiCatalogIDCompletedEvent(this, new KpiInstanceGetListByKpiCatalogIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -344,9 +344,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnKpiInstanceGetMetaDataOperationCompleted(object arg) {
-            if ((this.KpiInstanceGetMetaDataCompleted != null)) {
+            if ((this.KpiInstanceGetMetaDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KpiInstanceGetMetaDataCompleted(this, new KpiInstanceGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.KpiInstanceGetMetaDataCompletedEvent(this, new KpiInstanceGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -377,9 +377,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnKpiInstanceGetStatusOperationCompleted(object arg) {
-            if ((this.KpiInstanceGetStatusCompleted != null)) {
+            if ((this.KpiInstanceGetStatusCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KpiInstanceGetStatusCompleted(this, new KpiInstanceGetStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.KpiInstanceGetStatusCompletedEvent(this, new KpiInstanceGetStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -409,9 +409,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnKpiInstanceGetTreeOperationCompleted(object arg) {
-            if ((this.KpiInstanceGetTreeCompleted != null)) {
+            if ((this.KpiInstanceGetTreeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KpiInstanceGetTreeCompleted(this, new KpiInstanceGetTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.KpiInstanceGetTreeCompletedEvent(this, new KpiInstanceGetTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -442,9 +442,9 @@ namespace CancelSPDataList.localhost {
         
         private void OnKpiInstanceSaveOperationCompleted(object arg) {
             // The outcome, including any error, is discarded without a subscriber.
-            if ((this.KpiInstanceSaveCompleted != null)) {
+            if ((this.KpiInstanceSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KpiInstanceSaveCompleted(this, new KpiInstanceSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.KpiInstanceSaveCompletedEvent(this, new KpiInstanceSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -4,17 +4,11 @@ namespace CancelSPDataList.localhost {
     using System.Xml.Serialization;
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceRequest))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(_WSDLInclude))]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="AppFxWebServiceSoap", Namespace="Blackbaud.AppFx.WebService.API.1")]
     public partial class AppFxWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private void OnKpiSupportsWebUIOperationCompleted(object arg) {
-            if ((this.KpiSupportsWebUICompleted != null)) {
+            if ((this.KpiSupportsWebUICompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KpiSupportsWebUICompleted(this, new KpiSupportsWebUICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.KpiSupportsWebUICompletedEvent(this, new KpiSupportsWebUICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -43,9 +37,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnMergeTaskGetMetaDataOperationCompleted(object arg) {
-            if ((this.MergeTaskGetMetaDataCompleted != null)) {
+            if ((this.MergeTaskGetMetaDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MergeTaskGetMetaDataCompleted(this, new MergeTaskGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MergeTaskGetMetaDataCompletedEvent(this, new MergeTaskGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -74,9 +68,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnNotificationGetByRecordTypeOperationCompleted(object arg) {
-            if ((this.NotificationGetByRecordTypeCompleted != null)) {
+            if ((this.NotificationGetByRecordTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NotificationGetByRecordTypeCompleted(this, new NotificationGetByRecordTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NotificationGetByRecordTypeCompletedEvent(this, new NotificationGetByRecordTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -105,9 +99,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnNotificationListForRecordOperationCompleted(object arg) {
-            if ((this.NotificationListForRecordCompleted != null)) {
+            if ((this.NotificationListForRecordCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NotificationListForRecordCompleted(this, new NotificationListForRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NotificationListForRecordCompletedEvent(this, new NotificationListForRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -136,9 +130,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnPageDefinitionGetListByRecordTypeOperationCompleted(object arg) {
-            if ((this.PageDefinitionGetListByRecordTypeCompleted != null)) {
+            if ((this.PageDefinitionGetListByRecordTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PageDefinitionGetListByRecordTypeCompleted(this, new PageDefinitionGetListByRecordTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PageDefinitionGetListByRecordTypeCompletedEvent(this, new PageDefinitionGetListByRecordTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -167,9 +161,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnPageDefinitionGetMetaDataOperationCompleted(object arg) {
-            if ((this.PageDefinitionGetMetaDataCompleted != null)) {
+            if ((this.PageDefinitionGetMetaDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PageDefinitionGetMetaDataCompleted(this, new PageDefinitionGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PageDefinitionGetMetaDataCompletedEvent(this, new PageDefinitionGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -198,9 +192,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnQueryViewGetLookUpValuesOperationCompleted(object arg) {
-            if ((this.QueryViewGetLookUpValuesCompleted != null)) {
+            if ((this.QueryViewGetLookUpValuesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryViewGetLookUpValuesCompleted(this, new QueryViewGetLookUpValuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryViewGetLookUpValuesCompletedEvent(this, new QueryViewGetLookUpValuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -229,9 +223,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnQueryViewGetMetaDataOperationCompleted(object arg) {
-            if ((this.QueryViewGetMetaDataCompleted != null)) {
+            if ((this.QueryViewGetMetaDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryViewGetMetaDataCompleted(this, new QueryViewGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryViewGetMetaDataCompletedEvent(this, new QueryViewGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -260,9 +254,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnQueryViewGetRootListOperationCompleted(object arg) {
-            if ((this.QueryViewGetRootListCompleted != null)) {
+            if ((this.QueryViewGetRootListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryViewGetRootListCompleted(this, new QueryViewGetRootListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryViewGetRootListCompletedEvent(this, new QueryViewGetRootListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -291,9 +285,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnQueryViewGetTreeOperationCompleted(object arg) {
-            if ((this.QueryViewGetTreeCompleted != null)) {
+            if ((this.QueryViewGetTreeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryViewGetTreeCompleted(this, new QueryViewGetTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryViewGetTreeCompletedEvent(this, new QueryViewGetTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -322,9 +316,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnQueryViewGetTreeNodeOperationCompleted(object arg) {
-            if ((this.QueryViewGetTreeNodeCompleted != null)) {
+            if ((this.QueryViewGetTreeNodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryViewGetTreeNodeCompleted(this, new QueryViewGetTreeNodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryViewGetTreeNodeCompletedEvent(this, new QueryViewGetTreeNodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -353,9 +347,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnRecordOperationPerformGetDeferredResultOperationCompleted(object arg) {
-            if ((this.RecordOperationPerformGetDeferredResultCompleted != null)) {
+            if ((this.RecordOperationPerformGetDeferredResultCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RecordOperationPerformGetDeferredResultCompleted(this, new RecordOperationPerformGetDeferredResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RecordOperationPerformGetDeferredResultCompletedEvent(this, new RecordOperationPerformGetDeferredResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -384,9 +378,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSearchListLoadOperationCompleted(object arg) {
-            if ((this.SearchListLoadCompleted != null)) {
+            if ((this.SearchListLoadCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SearchListLoadCompleted(this, new SearchListLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchListLoadCompletedEvent(this, new SearchListLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -415,9 +409,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSmartQueryLoadOperationCompleted(object arg) {
-            if ((this.SmartQueryLoadCompleted != null)) {
+            if ((this.SmartQueryLoadCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartQueryLoadCompleted(this, new SmartQueryLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartQueryLoadCompletedEvent(this, new SmartQueryLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

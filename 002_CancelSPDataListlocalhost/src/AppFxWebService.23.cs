@@ -31,9 +31,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSmartQueryLoadGetDeferredResultOperationCompleted(object arg) {
-            if ((this.SmartQueryLoadGetDeferredResultCompleted != null)) {
+            if ((this.SmartQueryLoadGetDeferredResultCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartQueryLoadGetDeferredResultCompleted(this, new SmartQueryLoadGetDeferredResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartQueryLoadGetDeferredResultCompletedEvent(this, new SmartQueryLoadGetDeferredResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -59,9 +59,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnAdHocQueryProcessOperationCompleted(object arg) {
-            if ((this.AdHocQueryProcessCompleted != null)) {
+            if ((this.AdHocQueryProcessCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AdHocQueryProcessCompleted(this, new AdHocQueryProcessCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AdHocQueryProcessCompletedEvent(this, new AdHocQueryProcessCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -87,9 +87,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnAdHocQueryProcessGetDeferredResultOperationCompleted(object arg) {
-            if ((this.AdHocQueryProcessGetDeferredResultCompleted != null)) {
+            if ((this.AdHocQueryProcessGetDeferredResultCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AdHocQueryProcessGetDeferredResultCompleted(this, new AdHocQueryProcessGetDeferredResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AdHocQueryProcessGetDeferredResultCompletedEvent(this, new AdHocQueryProcessGetDeferredResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -115,9 +115,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnBusinessProcessLaunchOperationCompleted(object arg) {
-            if ((this.BusinessProcessLaunchCompleted != null)) {
+            if ((this.BusinessProcessLaunchCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BusinessProcessLaunchCompleted(this, new BusinessProcessLaunchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.BusinessProcessLaunchCompletedEvent(this, new BusinessProcessLaunchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -143,9 +143,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnBusinessProcessLaunchGetDeferredResultOperationCompleted(object arg) {
-            if ((this.BusinessProcessLaunchGetDeferredResultCompleted != null)) {
+            if ((this.BusinessProcessLaunchGetDeferredResultCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BusinessProcessLaunchGetDeferredResultCompleted(this, new BusinessProcessLaunchGetDeferredResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.BusinessProcessLaunchGetDeferredResultCompletedEvent(this, new BusinessProcessLaunchGetDeferredResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,9 +171,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnDashboardGetDataOperationCompleted(object arg) {
-            if ((this.DashboardGetDataCompleted != null)) {
+            if ((this.DashboardGetDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DashboardGetDataCompleted(this, new DashboardGetDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DashboardGetDataCompletedEvent(this, new DashboardGetDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -199,9 +199,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnDataListLoadOperationCompleted(object arg) {
-            if ((this.DataListLoadCompleted != null)) {
+            if ((this.dataListLoadCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DataListLoadCompleted(this, new DataListLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dataListLoadCompletedHandler(this, new DataListLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -227,9 +227,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnKpiGetDynamicGoalValueOperationCompleted(object arg) {
-            if ((this.KpiGetDynamicGoalValueCompleted != null)) {
+            if ((this.kpiGetDynamicGoalValueCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KpiGetDynamicGoalValueCompleted(this, new KpiGetDynamicGoalValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kpiGetDynamicGoalValueCompletedHandler(this, new KpiGetDynamicGoalValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -255,9 +255,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnKpiGetValueOperationCompleted(object arg) {
-            if ((this.KpiGetValueCompleted != null)) {
+            if ((this.kpiGetValueCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KpiGetValueCompleted(this, new KpiGetValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kpiGetValueCompletedHandler(this, new KpiGetValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -283,9 +283,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnMapEntityLoadOperationCompleted(object arg) {
-            if ((this.MapEntityLoadCompleted != null)) {
+            if ((this.mapEntityLoadCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MapEntityLoadCompleted(this, new MapEntityLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mapEntityLoadCompletedHandler(this, new MapEntityLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -311,9 +311,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnRSSGetFeedOperationCompleted(object arg) {
-            if ((this.RSSGetFeedCompleted != null)) {
+            if ((this.rssGetFeedCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RSSGetFeedCompleted(this, new RSSGetFeedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rssGetFeedCompletedHandler(this, new RSSGetFeedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -8,73 +8,73 @@ namespace CancelSPDataList.localhost {
         public event SelectionGetQueryInfoCompletedEventHandler SelectionGetQueryInfoCompleted {
             // These accessors take no lock, so two threads subscribing at once can lose one of the
             // handlers; subscribe from a single thread.
-            add { aa += value; }
-            remove { aa -= value; }
+            add { selectionGetQueryInfoCompletedHandler += value; }
+            remove { selectionGetQueryInfoCompletedHandler -= value; }
         }
 
         public event CurrentUserInfoGetCompletedEventHandler CurrentUserInfoGetCompleted {
-            add { ab += value; }
-            remove { ab -= value; }
+            add { currentUserInfoGetCompletedHandler += value; }
+            remove { currentUserInfoGetCompletedHandler -= value; }
         }
 
         public event DataSourceGetLastUpdatedCompletedEventHandler DataSourceGetLastUpdatedCompleted {
-            add { ac += value; }
-            remove { ac -= value; }
+            add { dataSourceGetLastUpdatedCompletedHandler += value; }
+            remove { dataSourceGetLastUpdatedCompletedHandler -= value; }
         }
 
         public event GetAvailableREDatabasesCompletedEventHandler GetAvailableREDatabasesCompleted {
-            add { ad += value; }
-            remove { ad -= value; }
+            add { getAvailableREDatabasesCompletedHandler += value; }
+            remove { getAvailableREDatabasesCompletedHandler -= value; }
         }
 
         public event GetFiscalYearLastMonthCompletedEventHandler GetFiscalYearLastMonthCompleted {
-            add { ae += value; }
-            remove { ae -= value; }
+            add { getFiscalYearLastMonthCompletedHandler += value; }
+            remove { getFiscalYearLastMonthCompletedHandler -= value; }
         }
 
         public event GetFormatPhonesSettingCompletedEventHandler GetFormatPhonesSettingCompleted {
-            add { af += value; }
-            remove { af -= value; }
+            add { getFormatPhonesSettingCompletedHandler += value; }
+            remove { getFormatPhonesSettingCompletedHandler -= value; }
         }
 
         public event InvokeServiceCompletedEventHandler InvokeServiceCompleted {
-            add { ag += value; }
-            remove { ag -= value; }
+            add { invokeServiceCompletedHandler += value; }
+            remove { invokeServiceCompletedHandler -= value; }
         }
 
         public event PingSimpleCompletedEventHandler PingSimpleCompleted {
-            add { ah += value; }
-            remove { ah -= value; }
+            add { pingSimpleCompletedHandler += value; }
+            remove { pingSimpleCompletedHandler -= value; }
         }
 
         public event PingCompletedEventHandler PingCompleted {
-            add { ai += value; }
-            remove { ai -= value; }
+            add { pingCompletedHandler += value; }
+            remove { pingCompletedHandler -= value; }
         }
 
         public event ProcessStatsGetCompletedEventHandler ProcessStatsGetCompleted {
-            add { aj += value; }
-            remove { aj -= value; }
+            add { processStatsGetCompletedHandler += value; }
+            remove { processStatsGetCompletedHandler -= value; }
         }
 
         public event SelfServicePasswordResetInfoGetCompletedEventHandler SelfServicePasswordResetInfoGetCompleted {
-            add { ak += value; }
-            remove { ak -= value; }
+            add { selfServicePasswordResetInfoGetCompletedHandler += value; }
+            remove { selfServicePasswordResetInfoGetCompletedHandler -= value; }
         }
 
         public event ServiceInfoGetVersionNumberCompletedEventHandler ServiceInfoGetVersionNumberCompleted {
-            add { al += value; }
-            remove { al -= value; }
+            add { serviceInfoGetVersionNumberCompletedHandler += value; }
+            remove { serviceInfoGetVersionNumberCompletedHandler -= value; }
         }
 
         public event ServiceInfoGetVersionInfoCompletedEventHandler ServiceInfoGetVersionInfoCompleted {
-            add { am += value; }
-            remove { am -= value; }
+            add { serviceInfoGetVersionInfoCompletedHandler += value; }
+            remove { serviceInfoGetVersionInfoCompletedHandler -= value; }
         }
 
         public event ServiceInfoGetCompletedEventHandler ServiceInfoGetCompleted {
-            add { an += value; }
-            remove { an -= value; }
+            add { serviceInfoGetCompletedHandler += value; }
+            remove { serviceInfoGetCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -82,23 +82,23 @@ namespace CancelSPDataList.localhost {
         /// listeners for one are not called when the other finishes.
         /// </summary>
         public event SessionEndOneWayCompletedEventHandler SessionEndOneWayCompleted {
-            add { ao += value; }
-            remove { ao -= value; }
+            add { sessionEndOneWayCompletedHandler += value; }
+            remove { sessionEndOneWayCompletedHandler -= value; }
         }
 
         public event SessionEndCompletedEventHandler SessionEndCompleted {
-            add { ap += value; }
-            remove { ap -= value; }
+            add { sessionEndCompletedHandler += value; }
+            remove { sessionEndCompletedHandler -= value; }
         }
 
         public event SessionStartCompletedEventHandler SessionStartCompleted {
-            add { aq += value; }
-            remove { aq -= value; }
+            add { sessionStartCompletedHandler += value; }
+            remove { sessionStartCompletedHandler -= value; }
         }
 
         public event ShellFeatureSearchCompletedEventHandler ShellFeatureSearchCompleted {
-            add { ar += value; }
-            remove { ar -= value; }
+            add { shellFeatureSearchCompletedHandler += value; }
+            remove { shellFeatureSearchCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -106,28 +106,28 @@ namespace CancelSPDataList.localhost {
         /// before renaming or adding fields.
         /// </summary>
         public event ShellGetAllTasksCompletedEventHandler ShellGetAllTasksCompleted {
-            add { at += value; }
-            remove { at -= value; }
+            add { shellGetAllTasksCompletedHandler += value; }
+            remove { shellGetAllTasksCompletedHandler -= value; }
         }
 
         public event ShellGetBrandOptionsCompletedEventHandler ShellGetBrandOptionsCompleted {
-            add { au += value; }
-            remove { au -= value; }
+            add { shellGetBrandOptionsCompletedHandler += value; }
+            remove { shellGetBrandOptionsCompletedHandler -= value; }
         }
 
         public event ShellGetNavigationCompletedEventHandler ShellGetNavigationCompleted {
-            add { av += value; }
-            remove { av -= value; }
+            add { shellGetNavigationCompletedHandler += value; }
+            remove { shellGetNavigationCompletedHandler -= value; }
         }
 
         public event ShellGetQuickFindTasksCompletedEventHandler ShellGetQuickFindTasksCompleted {
-            add { aw += value; }
-            remove { aw -= value; }
+            add { shellGetQuickFindTasksCompletedHandler += value; }
+            remove { shellGetQuickFindTasksCompletedHandler -= value; }
         }
 
         public event ShellGetTaskCompletedEventHandler ShellGetTaskCompleted {
-            add { ax += value; }
-            remove { ax -= value; }
+            add { shellGetTaskCompletedHandler += value; }
+            remove { shellGetTaskCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -135,18 +135,18 @@ namespace CancelSPDataList.localhost {
         /// fields; a handler for one does not see completions of the other.
         /// </summary>
         public event ShellGetTaskStatusCompletedEventHandler ShellGetTaskStatusCompleted {
-            add { ay += value; }
-            remove { ay -= value; }
+            add { shellGetTaskStatusCompletedHandler += value; }
+            remove { shellGetTaskStatusCompletedHandler -= value; }
         }
 
         public event ShellGetTaskWizardCompletedEventHandler ShellGetTaskWizardCompleted {
-            add { az += value; }
-            remove { az -= value; }
+            add { shellGetTaskWizardCompletedHandler += value; }
+            remove { shellGetTaskWizardCompletedHandler -= value; }
         }
 
         public event ShellGetUIWidgetCompletedEventHandler ShellGetUIWidgetCompleted {
-            add { ba += value; }
-            remove { ba -= value; }
+            add { shellGetUIWidgetCompletedHandler += value; }
+            remove { shellGetUIWidgetCompletedHandler -= value; }
         }
     }
 }

@@ -14,13 +14,13 @@ namespace CancelSPDataList.localhost {
             // shared list could lose a subscription when two threads add at once.
             add {
                 AdHocQuerySaveDataListCompletedEventHandler h;
-                do { h = cz; }
+                do { h = adHocQuerySaveDataListCompletedHandler; }
                 // CompareExchange returns what the list held before the swap. If that is not the
                 // snapshot `h`, another thread won the race and the loop retries against the new
                 // list. Example: with handlers A and B, one thread adds C while another removes A.
                 // One exchange fails, retries on the updated list, and the result is B, C.
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref cz, h + value, h), h));
+                    ref adHocQuerySaveDataListCompletedHandler, h + value, h), h));
             }
             // Removal uses the same retry loop. `h - value` drops only the last matching entry. If
             // A was added twice, one removal leaves one A, which still runs once per completion.
@@ -32,9 +32,9 @@ namespace CancelSPDataList.localhost {
                 do {
                     // Removing the only handler yields null. Raising code must check for null
                     // before invoking.
-                    h = cz;
+                    h = adHocQuerySaveDataListCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref cz, h - value, h), h));
+                    ref adHocQuerySaveDataListCompletedHandler, h - value, h), h));
             }
         }
         
@@ -44,20 +44,20 @@ namespace CancelSPDataList.localhost {
             // rather than an error.
             add {
                 AdHocQuerySaveReportCompletedEventHandler h;
-                do { h = da; }
+                do { h = adHocQuerySaveReportCompletedHandler; }
                 // The exchange compares references, not contents. A list rebuilt by another thread
                 // with the same handlers still counts as a change and forces a retry.
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref da, h + value, h), h));
+                    ref adHocQuerySaveReportCompletedHandler, h + value, h), h));
             }
             // Unsubscribing from inside a handler while the event is being raised does not affect
             // that raise. The caller already holds the old immutable list.
             remove {
                 AdHocQuerySaveReportCompletedEventHandler h;
                 do {
-                    h = da;
+                    h = adHocQuerySaveReportCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref da, h - value, h), h));
+                    ref adHocQuerySaveReportCompletedHandler, h - value, h), h));
             }
         }
         
@@ -67,18 +67,18 @@ namespace CancelSPDataList.localhost {
             // never checks for duplicates.
             add {
                 AdHocQuerySaveReportToCatalogAndReportServerCompletedEventHandler h;
-                do { h = db; }
+                do { h = adHocQuerySaveReportToCatalogAndReportServerCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref db, h + value, h), h));
+                    ref adHocQuerySaveReportToCatalogAndReportServerCompletedHandler, h + value, h), h));
             }
             // Each failed exchange repeats the read, so under heavy contention a thread may loop
             // several times. No lock is taken and no thread is blocked.
             remove {
                 AdHocQuerySaveReportToCatalogAndReportServerCompletedEventHandler h;
                 do {
-                    h = db;
+                    h = adHocQuerySaveReportToCatalogAndReportServerCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref db, h - value, h), h));
+                    ref adHocQuerySaveReportToCatalogAndReportServerCompletedHandler, h - value, h), h));
             }
         }
         
@@ -88,9 +88,9 @@ namespace CancelSPDataList.localhost {
             // working on its own field.
             add {
                 AdHocQuerySaveSmartQueryCompletedEventHandler h;
-                do { h = dc; }
+                do { h = adHocQuerySaveSmartQueryCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dc, h + value, h), h));
+                    ref adHocQuerySaveSmartQueryCompletedHandler, h + value, h), h));
             }
             // The order matters: the snapshot must be read before the new delegate is built from
             // it. Building from a fresh read would let the exchange accept a list that differs
@@ -98,9 +98,9 @@ namespace CancelSPDataList.localhost {
             remove {
                 AdHocQuerySaveSmartQueryCompletedEventHandler h;
                 do {
-                    h = dc;
+                    h = adHocQuerySaveSmartQueryCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dc, h - value, h), h));
+                    ref adHocQuerySaveSmartQueryCompletedHandler, h - value, h), h));
             }
         }
         
@@ -110,16 +110,16 @@ namespace CancelSPDataList.localhost {
             // attempt's delegate is simply discarded.
             add {
                 AdHocQueryUserGrantedCompletedEventHandler h;
-                do { h = dd; }
+                do { h = adHocQueryUserGrantedCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dd, h + value, h), h));
+                    ref adHocQueryUserGrantedCompletedHandler, h + value, h), h));
             }
             remove {
                 AdHocQueryUserGrantedCompletedEventHandler h;
                 do {
-                    h = dd;
+                    h = adHocQueryUserGrantedCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dd, h - value, h), h));
+                    ref adHocQueryUserGrantedCompletedHandler, h - value, h), h));
             }
         }
         
@@ -129,16 +129,16 @@ namespace CancelSPDataList.localhost {
             // it is raised later. This accessor only changes the list.
             add {
                 CancelAsyncOperationCompletedEventHandler h;
-                do { h = de; }
+                do { h = cancelAsyncOperationCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref de, h + value, h), h));
+                    ref cancelAsyncOperationCompletedHandler, h + value, h), h));
             }
             remove {
                 CancelAsyncOperationCompletedEventHandler h;
                 do {
-                    h = de;
+                    h = cancelAsyncOperationCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref de, h - value, h), h));
+                    ref cancelAsyncOperationCompletedHandler, h - value, h), h));
             }
         }
         
@@ -148,16 +148,16 @@ namespace CancelSPDataList.localhost {
             // each other. The final list reflects both changes in some order.
             add {
                 BatchDefaultsLoadCompletedEventHandler h;
-                do { h = df; }
+                do { h = batchDefaultsLoadCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref df, h + value, h), h));
+                    ref batchDefaultsLoadCompletedHandler, h + value, h), h));
             }
             remove {
                 BatchDefaultsLoadCompletedEventHandler h;
                 do {
-                    h = df;
+                    h = batchDefaultsLoadCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref df, h - value, h), h));
+                    ref batchDefaultsLoadCompletedHandler, h - value, h), h));
             }
         }
         
@@ -167,16 +167,16 @@ namespace CancelSPDataList.localhost {
             // handlers, and they are invoked in that order.
             add {
                 BatchDismissExceptionsCompletedEventHandler h;
-                do { h = dg; }
+                do { h = batchDismissExceptionsCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dg, h + value, h), h));
+                    ref batchDismissExceptionsCompletedHandler, h + value, h), h));
             }
             remove {
                 BatchDismissExceptionsCompletedEventHandler h;
                 do {
-                    h = dg;
+                    h = batchDismissExceptionsCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dg, h - value, h), h));
+                    ref batchDismissExceptionsCompletedHandler, h - value, h), h));
             }
         }
         
@@ -184,16 +184,16 @@ namespace CancelSPDataList.localhost {
         public event BatchInsertErrorCompletedEventHandler BatchInsertErrorCompleted {
             add {
                 BatchInsertErrorCompletedEventHandler h;
-                do { h = dh; }
+                do { h = batchInsertErrorCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dh, h + value, h), h));
+                    ref batchInsertErrorCompletedHandler, h + value, h), h));
             }
             remove {
                 BatchInsertErrorCompletedEventHandler h;
                 do {
-                    h = dh;
+                    h = batchInsertErrorCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dh, h - value, h), h));
+                    ref batchInsertErrorCompletedHandler, h - value, h), h));
             }
         }
         
@@ -201,16 +201,16 @@ namespace CancelSPDataList.localhost {
         public event BatchLoadCompletedEventHandler BatchLoadCompleted {
             add {
                 BatchLoadCompletedEventHandler h;
-                do { h = di; }
+                do { h = batchLoadCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref di, h + value, h), h));
+                    ref batchLoadCompletedHandler, h + value, h), h));
             }
             remove {
                 BatchLoadCompletedEventHandler h;
                 do {
-                    h = di;
+                    h = batchLoadCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref di, h - value, h), h));
+                    ref batchLoadCompletedHandler, h - value, h), h));
             }
         }
         
@@ -220,16 +220,16 @@ namespace CancelSPDataList.localhost {
             // after a completion is raised misses that completion.
             add {
                 BatchSaveCompletedEventHandler h;
-                do { h = dj; }
+                do { h = batchSaveCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dj, h + value, h), h));
+                    ref batchSaveCompletedHandler, h + value, h), h));
             }
             remove {
                 BatchSaveCompletedEventHandler h;
                 do {
-                    h = dj;
+                    h = batchSaveCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dj, h - value, h), h));
+                    ref batchSaveCompletedHandler, h - value, h), h));
             }
         }
         
@@ -237,16 +237,16 @@ namespace CancelSPDataList.localhost {
         public event BatchTemplateGetMetaDataCompletedEventHandler BatchTemplateGetMetaDataCompleted {
             add {
                 BatchTemplateGetMetaDataCompletedEventHandler h;
-                do { h = dk; }
+                do { h = batchTemplateGetMetaDataCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dk, h + value, h), h));
+                    ref batchTemplateGetMetaDataCompletedHandler, h + value, h), h));
             }
             remove {
                 BatchTemplateGetMetaDataCompletedEventHandler h;
                 do {
-                    h = dk;
+                    h = batchTemplateGetMetaDataCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dk, h - value, h), h));
+                    ref batchTemplateGetMetaDataCompletedHandler, h - value, h), h));
             }
         }
         
@@ -254,16 +254,16 @@ namespace CancelSPDataList.localhost {
         public event BatchTypeGetMetaDataCompletedEventHandler BatchTypeGetMetaDataCompleted {
             add {
                 BatchTypeGetMetaDataCompletedEventHandler h;
-                do { h = dl; }
+                do { h = batchTypeGetMetaDataCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dl, h + value, h), h));
+                    ref batchTypeGetMetaDataCompletedHandler, h + value, h), h));
             }
             remove {
                 BatchTypeGetMetaDataCompletedEventHandler h;
                 do {
-                    h = dl;
+                    h = batchTypeGetMetaDataCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dl, h - value, h), h));
+                    ref batchTypeGetMetaDataCompletedHandler, h - value, h), h));
             }
         }
         
@@ -271,16 +271,16 @@ namespace CancelSPDataList.localhost {
         public event BatchValidateCompletedEventHandler BatchValidateCompleted {
             add {
                 BatchValidateCompletedEventHandler h;
-                do { h = dm; }
+                do { h = batchValidateCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dm, h + value, h), h));
+                    ref batchValidateCompletedHandler, h + value, h), h));
             }
             remove {
                 BatchValidateCompletedEventHandler h;
                 do {
-                    h = dm;
+                    h = batchValidateCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dm, h - value, h), h));
+                    ref batchValidateCompletedHandler, h - value, h), h));
             }
         }
         
@@ -290,16 +290,16 @@ namespace CancelSPDataList.localhost {
             // independently, so changes to one never force retries on another.
             add {
                 BusinessProcessGenerateActiveXScriptCompletedEventHandler h;
-                do { h = dn; }
+                do { h = businessProcessGenerateActiveXScriptCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dn, h + value, h), h));
+                    ref businessProcessGenerateActiveXScriptCompletedHandler, h + value, h), h));
             }
             remove {
                 BusinessProcessGenerateActiveXScriptCompletedEventHandler h;
                 do {
-                    h = dn;
+                    h = businessProcessGenerateActiveXScriptCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dn, h - value, h), h));
+                    ref businessProcessGenerateActiveXScriptCompletedHandler, h - value, h), h));
             }
         }
         
@@ -307,16 +307,16 @@ namespace CancelSPDataList.localhost {
         public event BusinessProcessInformationCompletedEventHandler BusinessProcessInformationCompleted {
             add {
                 BusinessProcessInformationCompletedEventHandler h;
-                do { h = dp; }
+                do { h = businessProcessInformationCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dp, h + value, h), h));
+                    ref businessProcessInformationCompletedHandler, h + value, h), h));
             }
             remove {
                 BusinessProcessInformationCompletedEventHandler h;
                 do {
-                    h = dp;
+                    h = businessProcessInformationCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dp, h - value, h), h));
+                    ref businessProcessInformationCompletedHandler, h - value, h), h));
             }
         }
         
@@ -324,16 +324,16 @@ namespace CancelSPDataList.localhost {
         public event BusinessProcessOutputLoadCompletedEventHandler BusinessProcessOutputLoadCompleted {
             add {
                 BusinessProcessOutputLoadCompletedEventHandler h;
-                do { h = dq; }
+                do { h = businessProcessOutputLoadCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dq, h + value, h), h));
+                    ref businessProcessOutputLoadCompletedHandler, h + value, h), h));
             }
             remove {
                 BusinessProcessOutputLoadCompletedEventHandler h;
                 do {
-                    h = dq;
+                    h = businessProcessOutputLoadCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dq, h - value, h), h));
+                    ref businessProcessOutputLoadCompletedHandler, h - value, h), h));
             }
         }
         
@@ -343,16 +343,16 @@ namespace CancelSPDataList.localhost {
             // compare-and-swap retry.
             add {
                 CatalogBrowserGetCatalogItemCompletedEventHandler h;
-                do { h = dr; }
+                do { h = catalogBrowserGetCatalogItemCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dr, h + value, h), h));
+                    ref catalogBrowserGetCatalogItemCompletedHandler, h + value, h), h));
             }
             remove {
                 CatalogBrowserGetCatalogItemCompletedEventHandler h;
                 do {
-                    h = dr;
+                    h = catalogBrowserGetCatalogItemCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dr, h - value, h), h));
+                    ref catalogBrowserGetCatalogItemCompletedHandler, h - value, h), h));
             }
         }
         
@@ -360,16 +360,16 @@ namespace CancelSPDataList.localhost {
         public event CatalogBrowserGetCatalogResourceCompletedEventHandler CatalogBrowserGetCatalogResourceCompleted {
             add {
                 CatalogBrowserGetCatalogResourceCompletedEventHandler h;
-                do { h = ds; }
+                do { h = catalogBrowserGetCatalogResourceCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref ds, h + value, h), h));
+                    ref catalogBrowserGetCatalogResourceCompletedHandler, h + value, h), h));
             }
             remove {
                 CatalogBrowserGetCatalogResourceCompletedEventHandler h;
                 do {
-                    h = ds;
+                    h = catalogBrowserGetCatalogResourceCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref ds, h - value, h), h));
+                    ref catalogBrowserGetCatalogResourceCompletedHandler, h - value, h), h));
             }
         }
         
@@ -377,16 +377,16 @@ namespace CancelSPDataList.localhost {
         public event CatalogBrowserGetDependencyTreeCompletedEventHandler CatalogBrowserGetDependencyTreeCompleted {
             add {
                 CatalogBrowserGetDependencyTreeCompletedEventHandler h;
-                do { h = dt; }
+                do { h = catalogBrowserGetDependencyTreeCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dt, h + value, h), h));
+                    ref catalogBrowserGetDependencyTreeCompletedHandler, h + value, h), h));
             }
             remove {
                 CatalogBrowserGetDependencyTreeCompletedEventHandler h;
                 do {
-                    h = dt;
+                    h = catalogBrowserGetDependencyTreeCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dt, h - value, h), h));
+                    ref catalogBrowserGetDependencyTreeCompletedHandler, h - value, h), h));
             }
         }
         
@@ -394,16 +394,16 @@ namespace CancelSPDataList.localhost {
         public event CatalogBrowserGetItemByIDCompletedEventHandler CatalogBrowserGetItemByIDCompleted {
             add {
                 CatalogBrowserGetItemByIDCompletedEventHandler h;
-                do { h = du; }
+                do { h = catalogBrowserGetItemByIDCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref du, h + value, h), h));
+                    ref catalogBrowserGetItemByIDCompletedHandler, h + value, h), h));
             }
             remove {
                 CatalogBrowserGetItemByIDCompletedEventHandler h;
                 do {
-                    h = du;
+                    h = catalogBrowserGetItemByIDCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref du, h - value, h), h));
+                    ref catalogBrowserGetItemByIDCompletedHandler, h - value, h), h));
             }
         }
         
@@ -411,16 +411,16 @@ namespace CancelSPDataList.localhost {
         public event CatalogBrowserGetItemsCompletedEventHandler CatalogBrowserGetItemsCompleted {
             add {
                 CatalogBrowserGetItemsCompletedEventHandler h;
-                do { h = dv; }
+                do { h = catalogBrowserGetItemsCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dv, h + value, h), h));
+                    ref catalogBrowserGetItemsCompletedHandler, h + value, h), h));
             }
             remove {
                 CatalogBrowserGetItemsCompletedEventHandler h;
                 do {
-                    h = dv;
+                    h = catalogBrowserGetItemsCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dv, h - value, h), h));
+                    ref catalogBrowserGetItemsCompletedHandler, h - value, h), h));
             }
         }
         
@@ -428,16 +428,16 @@ namespace CancelSPDataList.localhost {
         public event CatalogBrowserLoadCatalogItemCompletedEventHandler CatalogBrowserLoadCatalogItemCompleted {
             add {
                 CatalogBrowserLoadCatalogItemCompletedEventHandler h;
-                do { h = dw; }
+                do { h = catalogBrowserLoadCatalogItemCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dw, h + value, h), h));
+                    ref catalogBrowserLoadCatalogItemCompletedHandler, h + value, h), h));
             }
             remove {
                 CatalogBrowserLoadCatalogItemCompletedEventHandler h;
                 do {
-                    h = dw;
+                    h = catalogBrowserLoadCatalogItemCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dw, h - value, h), h));
+                    ref catalogBrowserLoadCatalogItemCompletedHandler, h - value, h), h));
             }
         }
         
@@ -447,16 +447,16 @@ namespace CancelSPDataList.localhost {
             // is not invoked for the other.
             add {
                 CodeTableEntryAddCompletedEventHandler h;
-                do { h = dx; }
+                do { h = codeTableEntryAddCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dx, h + value, h), h));
+                    ref codeTableEntryAddCompletedHandler, h + value, h), h));
             }
             remove {
                 CodeTableEntryAddCompletedEventHandler h;
                 do {
-                    h = dx;
+                    h = codeTableEntryAddCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dx, h - value, h), h));
+                    ref codeTableEntryAddCompletedHandler, h - value, h), h));
             }
         }
         
@@ -464,16 +464,16 @@ namespace CancelSPDataList.localhost {
         public event CodeTableEntryDeleteCompletedEventHandler CodeTableEntryDeleteCompleted {
             add {
                 CodeTableEntryDeleteCompletedEventHandler h;
-                do { h = dy; }
+                do { h = codeTableEntryDeleteCompletedHandler; }
                 while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dy, h + value, h), h));
+                    ref codeTableEntryDeleteCompletedHandler, h + value, h), h));
             }
             remove {
                 CodeTableEntryDeleteCompletedEventHandler h;
                 do {
-                    h = dy;
+                    h = codeTableEntryDeleteCompletedHandler;
                 } while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(
-                    ref dy, h - value, h), h));
+                    ref codeTableEntryDeleteCompletedHandler, h - value, h), h));
             }
         }
     }

@@ -13,12 +13,12 @@ namespace CancelSPDataList.localhost {
                 // Combining with a null field yields the new handler itself, so the first
                 // subscription needs no special case; adding a null handler leaves the field as it
                 // was.
-                this.dz = ((CodeTableEntryGetDataCompletedEventHandler)(System.Delegate.Combine(this.dz, value)));
+                this.codeTableEntryGetDataCompletedHandler = ((CodeTableEntryGetDataCompletedEventHandler)(System.Delegate.Combine(this.codeTableEntryGetDataCompletedHandler, value)));
             }
             remove {
                 // Removing the last remaining handler sets the field back to null, so anything
                 // raising the event must test for null before invoking it.
-                this.dz = ((CodeTableEntryGetDataCompletedEventHandler)(System.Delegate.Remove(this.dz, value)));
+                this.codeTableEntryGetDataCompletedHandler = ((CodeTableEntryGetDataCompletedEventHandler)(System.Delegate.Remove(this.codeTableEntryGetDataCompletedHandler, value)));
             }
         }
         
@@ -30,12 +30,12 @@ namespace CancelSPDataList.localhost {
             add {
                 // Adding the same handler twice stores it twice, and it then runs twice for one
                 // completion.
-                this.ea = ((CodeTableEntryGetDescriptionCompletedEventHandler)(System.Delegate.Combine(this.ea, value)));
+                this.codeTableEntryGetDescriptionCompletedHandler = ((CodeTableEntryGetDescriptionCompletedEventHandler)(System.Delegate.Combine(this.codeTableEntryGetDescriptionCompletedHandler, value)));
             }
             remove {
                 // With duplicates, a single removal drops only the last matching entry, so one
                 // copy stays subscribed until it is removed again.
-                this.ea = ((CodeTableEntryGetDescriptionCompletedEventHandler)(System.Delegate.Remove(this.ea, value)));
+                this.codeTableEntryGetDescriptionCompletedHandler = ((CodeTableEntryGetDescriptionCompletedEventHandler)(System.Delegate.Remove(this.codeTableEntryGetDescriptionCompletedHandler, value)));
             }
         }
         
@@ -45,12 +45,12 @@ namespace CancelSPDataList.localhost {
         /// </summary>
         public event CodeTableEntryGetIDCompletedEventHandler CodeTableEntryGetIDCompleted {
             add {
-                this.eb = ((CodeTableEntryGetIDCompletedEventHandler)(System.Delegate.Combine(this.eb, value)));
+                this.codeTableEntryGetIDCompletedHandler = ((CodeTableEntryGetIDCompletedEventHandler)(System.Delegate.Combine(this.codeTableEntryGetIDCompletedHandler, value)));
             }
             remove {
                 // Removing a handler that was never added returns the list unchanged rather than
                 // throwing.
-                this.eb = ((CodeTableEntryGetIDCompletedEventHandler)(System.Delegate.Remove(this.eb, value)));
+                this.codeTableEntryGetIDCompletedHandler = ((CodeTableEntryGetIDCompletedEventHandler)(System.Delegate.Remove(this.codeTableEntryGetIDCompletedHandler, value)));
             }
         }
         
@@ -60,10 +60,10 @@ namespace CancelSPDataList.localhost {
         /// </summary>
         public event CodeTableEntryGetListCompletedEventHandler CodeTableEntryGetListCompleted {
             add {
-                this.ec = ((CodeTableEntryGetListCompletedEventHandler)(System.Delegate.Combine(this.ec, value)));
+                this.codeTableEntryGetListCompletedHandler = ((CodeTableEntryGetListCompletedEventHandler)(System.Delegate.Combine(this.codeTableEntryGetListCompletedHandler, value)));
             }
             remove {
-                this.ec = ((CodeTableEntryGetListCompletedEventHandler)(System.Delegate.Remove(this.ec, value)));
+                this.codeTableEntryGetListCompletedHandler = ((CodeTableEntryGetListCompletedEventHandler)(System.Delegate.Remove(this.codeTableEntryGetListCompletedHandler, value)));
             }
         }
         
@@ -73,28 +73,28 @@ namespace CancelSPDataList.localhost {
         /// </summary>
         public event CodeTableEntryUpdateCompletedEventHandler CodeTableEntryUpdateCompleted {
             add {
-                this.ed = ((CodeTableEntryUpdateCompletedEventHandler)(System.Delegate.Combine(this.ed, value)));
+                this.codeTableEntryUpdateCompletedHandler = ((CodeTableEntryUpdateCompletedEventHandler)(System.Delegate.Combine(this.codeTableEntryUpdateCompletedHandler, value)));
             }
             remove {
-                this.ed = ((CodeTableEntryUpdateCompletedEventHandler)(System.Delegate.Remove(this.ed, value)));
+                this.codeTableEntryUpdateCompletedHandler = ((CodeTableEntryUpdateCompletedEventHandler)(System.Delegate.Remove(this.codeTableEntryUpdateCompletedHandler, value)));
             }
         }
         
         public event CodeTableGetDescriptionCompletedEventHandler CodeTableGetDescriptionCompleted {
             add {
-                this.ee = ((CodeTableGetDescriptionCompletedEventHandler)(System.Delegate.Combine(this.ee, value)));
+                this.codeTableGetDescriptionCompletedHandler = ((CodeTableGetDescriptionCompletedEventHandler)(System.Delegate.Combine(this.codeTableGetDescriptionCompletedHandler, value)));
             }
             remove {
-                this.ee = ((CodeTableGetDescriptionCompletedEventHandler)(System.Delegate.Remove(this.ee, value)));
+                this.codeTableGetDescriptionCompletedHandler = ((CodeTableGetDescriptionCompletedEventHandler)(System.Delegate.Remove(this.codeTableGetDescriptionCompletedHandler, value)));
             }
         }
         
         public event CodeTableGetLookupInfoCompletedEventHandler CodeTableGetLookupInfoCompleted {
             add {
-                this.ef = ((CodeTableGetLookupInfoCompletedEventHandler)(System.Delegate.Combine(this.ef, value)));
+                this.codeTableGetLookupInfoCompletedHandler = ((CodeTableGetLookupInfoCompletedEventHandler)(System.Delegate.Combine(this.codeTableGetLookupInfoCompletedHandler, value)));
             }
             remove {
-                this.ef = ((CodeTableGetLookupInfoCompletedEventHandler)(System.Delegate.Remove(this.ef, value)));
+                this.codeTableGetLookupInfoCompletedHandler = ((CodeTableGetLookupInfoCompletedEventHandler)(System.Delegate.Remove(this.codeTableGetLookupInfoCompletedHandler, value)));
             }
         }
         
@@ -104,46 +104,46 @@ namespace CancelSPDataList.localhost {
         /// </summary>
         public event ConditionSettingExistsCompletedEventHandler ConditionSettingExistsCompleted {
             add {
-                this.eg = ((ConditionSettingExistsCompletedEventHandler)(System.Delegate.Combine(this.eg, value)));
+                this.conditionSettingExistsCompletedHandler = ((ConditionSettingExistsCompletedEventHandler)(System.Delegate.Combine(this.conditionSettingExistsCompletedHandler, value)));
             }
             remove {
-                this.eg = ((ConditionSettingExistsCompletedEventHandler)(System.Delegate.Remove(this.eg, value)));
+                this.conditionSettingExistsCompletedHandler = ((ConditionSettingExistsCompletedEventHandler)(System.Delegate.Remove(this.conditionSettingExistsCompletedHandler, value)));
             }
         }
         
         public event ConfigurationDataInformationCompletedEventHandler ConfigurationDataInformationCompleted {
             add {
-                this.eh = ((ConfigurationDataInformationCompletedEventHandler)(System.Delegate.Combine(this.eh, value)));
+                this.configurationDataInformationCompletedHandler = ((ConfigurationDataInformationCompletedEventHandler)(System.Delegate.Combine(this.configurationDataInformationCompletedHandler, value)));
             }
             remove {
-                this.eh = ((ConfigurationDataInformationCompletedEventHandler)(System.Delegate.Remove(this.eh, value)));
+                this.configurationDataInformationCompletedHandler = ((ConfigurationDataInformationCompletedEventHandler)(System.Delegate.Remove(this.configurationDataInformationCompletedHandler, value)));
             }
         }
         
         public event ConfigurationDataListCompletedEventHandler ConfigurationDataListCompleted {
             add {
-                this.ei = ((ConfigurationDataListCompletedEventHandler)(System.Delegate.Combine(this.ei, value)));
+                this.configurationDataListCompletedHandler = ((ConfigurationDataListCompletedEventHandler)(System.Delegate.Combine(this.configurationDataListCompletedHandler, value)));
             }
             remove {
-                this.ei = ((ConfigurationDataListCompletedEventHandler)(System.Delegate.Remove(this.ei, value)));
+                this.configurationDataListCompletedHandler = ((ConfigurationDataListCompletedEventHandler)(System.Delegate.Remove(this.configurationDataListCompletedHandler, value)));
             }
         }
         
         public event CountryGetFormatsCompletedEventHandler CountryGetFormatsCompleted {
             add {
-                this.ej = ((CountryGetFormatsCompletedEventHandler)(System.Delegate.Combine(this.ej, value)));
+                this.countryGetFormatsCompletedHandler = ((CountryGetFormatsCompletedEventHandler)(System.Delegate.Combine(this.countryGetFormatsCompletedHandler, value)));
             }
             remove {
-                this.ej = ((CountryGetFormatsCompletedEventHandler)(System.Delegate.Remove(this.ej, value)));
+                this.countryGetFormatsCompletedHandler = ((CountryGetFormatsCompletedEventHandler)(System.Delegate.Remove(this.countryGetFormatsCompletedHandler, value)));
             }
         }
         
         public event CountryStateGetIDCompletedEventHandler CountryStateGetIDCompleted {
             add {
-                this.ek = ((CountryStateGetIDCompletedEventHandler)(System.Delegate.Combine(this.ek, value)));
+                this.countryStateGetIDCompletedHandler = ((CountryStateGetIDCompletedEventHandler)(System.Delegate.Combine(this.countryStateGetIDCompletedHandler, value)));
             }
             remove {
-                this.ek = ((CountryStateGetIDCompletedEventHandler)(System.Delegate.Remove(this.ek, value)));
+                this.countryStateGetIDCompletedHandler = ((CountryStateGetIDCompletedEventHandler)(System.Delegate.Remove(this.countryStateGetIDCompletedHandler, value)));
             }
         }
         
@@ -153,10 +153,10 @@ namespace CancelSPDataList.localhost {
         /// </summary>
         public event CreditCardVaultCompletedEventHandler CreditCardVaultCompleted {
             add {
-                this.el = ((CreditCardVaultCompletedEventHandler)(System.Delegate.Combine(this.el, value)));
+                this.creditCardVaultCompletedHandler = ((CreditCardVaultCompletedEventHandler)(System.Delegate.Combine(this.creditCardVaultCompletedHandler, value)));
             }
             remove {
-                this.el = ((CreditCardVaultCompletedEventHandler)(System.Delegate.Remove(this.el, value)));
+                this.creditCardVaultCompletedHandler = ((CreditCardVaultCompletedEventHandler)(System.Delegate.Remove(this.creditCardVaultCompletedHandler, value)));
             }
         }
         
@@ -166,19 +166,19 @@ namespace CancelSPDataList.localhost {
         /// </summary>
         public event CurrencyExchangeRateGetCompletedEventHandler CurrencyExchangeRateGetCompleted {
             add {
-                this.em = ((CurrencyExchangeRateGetCompletedEventHandler)(System.Delegate.Combine(this.em, value)));
+                this.currencyExchangeRateGetCompletedHandler = ((CurrencyExchangeRateGetCompletedEventHandler)(System.Delegate.Combine(this.currencyExchangeRateGetCompletedHandler, value)));
             }
             remove {
-                this.em = ((CurrencyExchangeRateGetCompletedEventHandler)(System.Delegate.Remove(this.em, value)));
+                this.currencyExchangeRateGetCompletedHandler = ((CurrencyExchangeRateGetCompletedEventHandler)(System.Delegate.Remove(this.currencyExchangeRateGetCompletedHandler, value)));
             }
         }
         
         public event CurrencyExchangeRateGetLatestCompletedEventHandler CurrencyExchangeRateGetLatestCompleted {
             add {
-                this.en = ((CurrencyExchangeRateGetLatestCompletedEventHandler)(System.Delegate.Combine(this.en, value)));
+                this.currencyExchangeRateGetLatestCompletedHandler = ((CurrencyExchangeRateGetLatestCompletedEventHandler)(System.Delegate.Combine(this.currencyExchangeRateGetLatestCompletedHandler, value)));
             }
             remove {
-                this.en = ((CurrencyExchangeRateGetLatestCompletedEventHandler)(System.Delegate.Remove(this.en, value)));
+                this.currencyExchangeRateGetLatestCompletedHandler = ((CurrencyExchangeRateGetLatestCompletedEventHandler)(System.Delegate.Remove(this.currencyExchangeRateGetLatestCompletedHandler, value)));
             }
         }
         
@@ -188,37 +188,37 @@ namespace CancelSPDataList.localhost {
         /// </summary>
         public event CurrencyGetCompletedEventHandler CurrencyGetCompleted {
             add {
-                this.eo = ((CurrencyGetCompletedEventHandler)(System.Delegate.Combine(this.eo, value)));
+                this.currencyGetCompletedHandler = ((CurrencyGetCompletedEventHandler)(System.Delegate.Combine(this.currencyGetCompletedHandler, value)));
             }
             remove {
-                this.eo = ((CurrencyGetCompletedEventHandler)(System.Delegate.Remove(this.eo, value)));
+                this.currencyGetCompletedHandler = ((CurrencyGetCompletedEventHandler)(System.Delegate.Remove(this.currencyGetCompletedHandler, value)));
             }
         }
         
         public event DashboardGetMetaDataCompletedEventHandler DashboardGetMetaDataCompleted {
             add {
-                this.ep = ((DashboardGetMetaDataCompletedEventHandler)(System.Delegate.Combine(this.ep, value)));
+                this.dashboardGetMetaDataCompletedHandler = ((DashboardGetMetaDataCompletedEventHandler)(System.Delegate.Combine(this.dashboardGetMetaDataCompletedHandler, value)));
             }
             remove {
-                this.ep = ((DashboardGetMetaDataCompletedEventHandler)(System.Delegate.Remove(this.ep, value)));
+                this.dashboardGetMetaDataCompletedHandler = ((DashboardGetMetaDataCompletedEventHandler)(System.Delegate.Remove(this.dashboardGetMetaDataCompletedHandler, value)));
             }
         }
         
         public event DataFormGetDropDownValueListCompletedEventHandler DataFormGetDropDownValueListCompleted {
             add {
-                this.eq = ((DataFormGetDropDownValueListCompletedEventHandler)(System.Delegate.Combine(this.eq, value)));
+                this.dataFormGetDropDownValueListCompletedHandler = ((DataFormGetDropDownValueListCompletedEventHandler)(System.Delegate.Combine(this.dataFormGetDropDownValueListCompletedHandler, value)));
             }
             remove {
-                this.eq = ((DataFormGetDropDownValueListCompletedEventHandler)(System.Delegate.Remove(this.eq, value)));
+                this.dataFormGetDropDownValueListCompletedHandler = ((DataFormGetDropDownValueListCompletedEventHandler)(System.Delegate.Remove(this.dataFormGetDropDownValueListCompletedHandler, value)));
             }
         }
         
         public event DataFormInstanceGetMetaDataCompletedEventHandler DataFormInstanceGetMetaDataCompleted {
             add {
-                this.er = ((DataFormInstanceGetMetaDataCompletedEventHandler)(System.Delegate.Combine(this.er, value)));
+                this.dataFormInstanceGetMetaDataCompletedHandler = ((DataFormInstanceGetMetaDataCompletedEventHandler)(System.Delegate.Combine(this.dataFormInstanceGetMetaDataCompletedHandler, value)));
             }
             remove {
-                this.er = ((DataFormInstanceGetMetaDataCompletedEventHandler)(System.Delegate.Remove(this.er, value)));
+                this.dataFormInstanceGetMetaDataCompletedHandler = ((DataFormInstanceGetMetaDataCompletedEventHandler)(System.Delegate.Remove(this.dataFormInstanceGetMetaDataCompletedHandler, value)));
             }
         }
         
@@ -228,37 +228,37 @@ namespace CancelSPDataList.localhost {
         /// </summary>
         public event DataFormLoadCompletedEventHandler DataFormLoadCompleted {
             add {
-                this.es = ((DataFormLoadCompletedEventHandler)(System.Delegate.Combine(this.es, value)));
+                this.dataFormLoadCompletedHandler = ((DataFormLoadCompletedEventHandler)(System.Delegate.Combine(this.dataFormLoadCompletedHandler, value)));
             }
             remove {
-                this.es = ((DataFormLoadCompletedEventHandler)(System.Delegate.Remove(this.es, value)));
+                this.dataFormLoadCompletedHandler = ((DataFormLoadCompletedEventHandler)(System.Delegate.Remove(this.dataFormLoadCompletedHandler, value)));
             }
         }
         
         public event DataFormSaveCompletedEventHandler DataFormSaveCompleted {
             add {
-                this.et = ((DataFormSaveCompletedEventHandler)(System.Delegate.Combine(this.et, value)));
+                this.dataFormSaveCompletedHandler = ((DataFormSaveCompletedEventHandler)(System.Delegate.Combine(this.dataFormSaveCompletedHandler, value)));
             }
             remove {
-                this.et = ((DataFormSaveCompletedEventHandler)(System.Delegate.Remove(this.et, value)));
+                this.dataFormSaveCompletedHandler = ((DataFormSaveCompletedEventHandler)(System.Delegate.Remove(this.dataFormSaveCompletedHandler, value)));
             }
         }
         
         public event DataFormSupportsWebUICompletedEventHandler DataFormSupportsWebUICompleted {
             add {
-                this.eu = ((DataFormSupportsWebUICompletedEventHandler)(System.Delegate.Combine(this.eu, value)));
+                this.dataFormSupportsWebUICompletedHandler = ((DataFormSupportsWebUICompletedEventHandler)(System.Delegate.Combine(this.dataFormSupportsWebUICompletedHandler, value)));
             }
             remove {
-                this.eu = ((DataFormSupportsWebUICompletedEventHandler)(System.Delegate.Remove(this.eu, value)));
+                this.dataFormSupportsWebUICompletedHandler = ((DataFormSupportsWebUICompletedEventHandler)(System.Delegate.Remove(this.dataFormSupportsWebUICompletedHandler, value)));
             }
         }
         
         public event DataListGetMetaDataCompletedEventHandler DataListGetMetaDataCompleted {
             add {
-                this.ev = ((DataListGetMetaDataCompletedEventHandler)(System.Delegate.Combine(this.ev, value)));
+                this.dataListGetMetaDataCompletedHandler = ((DataListGetMetaDataCompletedEventHandler)(System.Delegate.Combine(this.dataListGetMetaDataCompletedHandler, value)));
             }
             remove {
-                this.ev = ((DataListGetMetaDataCompletedEventHandler)(System.Delegate.Remove(this.ev, value)));
+                this.dataListGetMetaDataCompletedHandler = ((DataListGetMetaDataCompletedEventHandler)(System.Delegate.Remove(this.dataListGetMetaDataCompletedHandler, value)));
             }
         }
         
@@ -268,10 +268,10 @@ namespace CancelSPDataList.localhost {
         /// </summary>
         public event DataListLoadMoreCompletedEventHandler DataListLoadMoreCompleted {
             add {
-                this.ew = ((DataListLoadMoreCompletedEventHandler)(System.Delegate.Combine(this.ew, value)));
+                this.dataListLoadMoreCompletedHandler = ((DataListLoadMoreCompletedEventHandler)(System.Delegate.Combine(this.dataListLoadMoreCompletedHandler, value)));
             }
             remove {
-                this.ew = ((DataListLoadMoreCompletedEventHandler)(System.Delegate.Remove(this.ew, value)));
+                this.dataListLoadMoreCompletedHandler = ((DataListLoadMoreCompletedEventHandler)(System.Delegate.Remove(this.dataListLoadMoreCompletedHandler, value)));
             }
         }
         
@@ -281,10 +281,10 @@ namespace CancelSPDataList.localhost {
         /// </summary>
         public event SimpleDataListGetMetaDataCompletedEventHandler SimpleDataListGetMetaDataCompleted {
             add {
-                this.ex = ((SimpleDataListGetMetaDataCompletedEventHandler)(System.Delegate.Combine(this.ex, value)));
+                this.simpleDataListGetMetaDataCompletedHandler = ((SimpleDataListGetMetaDataCompletedEventHandler)(System.Delegate.Combine(this.simpleDataListGetMetaDataCompletedHandler, value)));
             }
             remove {
-                this.ex = ((SimpleDataListGetMetaDataCompletedEventHandler)(System.Delegate.Remove(this.ex, value)));
+                this.simpleDataListGetMetaDataCompletedHandler = ((SimpleDataListGetMetaDataCompletedEventHandler)(System.Delegate.Remove(this.simpleDataListGetMetaDataCompletedHandler, value)));
             }
         }
         
@@ -294,10 +294,10 @@ namespace CancelSPDataList.localhost {
         /// </summary>
         public event SimpleDataListGetTranslationCompletedEventHandler SimpleDataListGetTranslationCompleted {
             add {
-                this.ey = ((SimpleDataListGetTranslationCompletedEventHandler)(System.Delegate.Combine(this.ey, value)));
+                this.simpleDataListGetTranslationCompletedHandler = ((SimpleDataListGetTranslationCompletedEventHandler)(System.Delegate.Combine(this.simpleDataListGetTranslationCompletedHandler, value)));
             }
             remove {
-                this.ey = ((SimpleDataListGetTranslationCompletedEventHandler)(System.Delegate.Remove(this.ey, value)));
+                this.simpleDataListGetTranslationCompletedHandler = ((SimpleDataListGetTranslationCompletedEventHandler)(System.Delegate.Remove(this.simpleDataListGetTranslationCompletedHandler, value)));
             }
         }
     }

@@ -9,10 +9,10 @@ namespace CancelSPDataList.localhost {
         public event SimpleDataListLoadCompletedEventHandler SimpleDataListLoadCompleted {
             // Delegate combination appends the handler. Adding the same handler twice makes it run
             // twice per notice, and adding null changes nothing.
-            add { ez += value; }
+            add { simpleDataListLoadCompletedHandler += value; }
             // Removal drops only the most recently added matching handler. Removing one that was
             // never added leaves the list unchanged and does not throw.
-            remove { ez -= value; }
+            remove { simpleDataListLoadCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -21,38 +21,38 @@ namespace CancelSPDataList.localhost {
         /// for each call type it starts.
         /// </summary>
         public event EmailGetDbMailConfigInfoCompletedEventHandler EmailGetDbMailConfigInfoCompleted {
-            add { fa += value; }
-            remove { fa -= value; }
+            add { emailGetDbMailConfigInfoCompletedHandler += value; }
+            remove { emailGetDbMailConfigInfoCompletedHandler -= value; }
         }
 
         public event EmailSendToAppUserCompletedEventHandler EmailSendToAppUserCompleted {
-            add { fb += value; }
-            remove { fb -= value; }
+            add { emailSendToAppUserCompletedHandler += value; }
+            remove { emailSendToAppUserCompletedHandler -= value; }
         }
 
         public event GetGeneralPurposeEmailStatusCompletedEventHandler GetGeneralPurposeEmailStatusCompleted {
-            add { fc += value; }
-            remove { fc -= value; }
+            add { getGeneralPurposeEmailStatusCompletedHandler += value; }
+            remove { getGeneralPurposeEmailStatusCompletedHandler -= value; }
         }
 
         public event SendGeneralPurposeEmailCompletedEventHandler SendGeneralPurposeEmailCompleted {
-            add { fd += value; }
-            remove { fd -= value; }
+            add { sendGeneralPurposeEmailCompletedHandler += value; }
+            remove { sendGeneralPurposeEmailCompletedHandler -= value; }
         }
 
         public event ExportDefinitionGetIDByNameCompletedEventHandler ExportDefinitionGetIDByNameCompleted {
-            add { fe += value; }
-            remove { fe -= value; }
+            add { exportDefinitionGetIDByNameCompletedHandler += value; }
+            remove { exportDefinitionGetIDByNameCompletedHandler -= value; }
         }
 
         public event ExportDefinitionLoadCompletedEventHandler ExportDefinitionLoadCompleted {
-            add { ff += value; }
-            remove { ff -= value; }
+            add { exportDefinitionLoadCompletedHandler += value; }
+            remove { exportDefinitionLoadCompletedHandler -= value; }
         }
 
         public event ExportDefinitionSaveCompletedEventHandler ExportDefinitionSaveCompleted {
-            add { fg += value; }
-            remove { fg -= value; }
+            add { exportDefinitionSaveCompletedHandler += value; }
+            remove { exportDefinitionSaveCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -60,28 +60,28 @@ namespace CancelSPDataList.localhost {
         /// never raised when the list or parameter calls complete.
         /// </summary>
         public event GlobalChangeInformationCompletedEventHandler GlobalChangeInformationCompleted {
-            add { fh += value; }
-            remove { fh -= value; }
+            add { globalChangeInformationCompletedHandler += value; }
+            remove { globalChangeInformationCompletedHandler -= value; }
         }
 
         public event GlobalChangeListCompletedEventHandler GlobalChangeListCompleted {
-            add { fi += value; }
-            remove { fi -= value; }
+            add { globalChangeListCompletedHandler += value; }
+            remove { globalChangeListCompletedHandler -= value; }
         }
 
         public event GlobalChangeParametersLoadCompletedEventHandler GlobalChangeParametersLoadCompleted {
-            add { fj += value; }
-            remove { fj -= value; }
+            add { globalChangeParametersLoadCompletedHandler += value; }
+            remove { globalChangeParametersLoadCompletedHandler -= value; }
         }
 
         public event GlobalChangeSupportsWebUICompletedEventHandler GlobalChangeSupportsWebUICompleted {
-            add { fk += value; }
-            remove { fk -= value; }
+            add { globalChangeSupportsWebUICompletedHandler += value; }
+            remove { globalChangeSupportsWebUICompletedHandler -= value; }
         }
 
         public event IDMapCompletedEventHandler IDMapCompleted {
-            add { fl += value; }
-            remove { fl -= value; }
+            add { idMapCompletedHandler += value; }
+            remove { idMapCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -89,71 +89,71 @@ namespace CancelSPDataList.localhost {
         /// several of them only if it is attached to each event.
         /// </summary>
         public event AllProductsExpiredCompletedEventHandler AllProductsExpiredCompleted {
-            add { fm += value; }
-            remove { fm -= value; }
+            add { allProductsExpiredCompletedHandler += value; }
+            remove { allProductsExpiredCompletedHandler -= value; }
         }
 
         public event GetInstalledProductListCompletedEventHandler GetInstalledProductListCompleted {
-            add { fn += value; }
-            remove { fn -= value; }
+            add { getInstalledProductListCompletedHandler += value; }
+            remove { getInstalledProductListCompletedHandler -= value; }
         }
 
         public event InstalledProductCountCompletedEventHandler InstalledProductCountCompleted {
-            add { fo += value; }
-            remove { fo -= value; }
+            add { installedProductCountCompletedHandler += value; }
+            remove { installedProductCountCompletedHandler -= value; }
         }
 
         public event ProductIsCompletedEventHandler ProductIsCompleted {
-            add { fp += value; }
-            remove { fp -= value; }
+            add { productIsCompletedHandler += value; }
+            remove { productIsCompletedHandler -= value; }
         }
 
         public event UnlockModuleCompletedEventHandler UnlockModuleCompleted {
-            add { fq += value; }
-            remove { fq -= value; }
+            add { unlockModuleCompletedHandler += value; }
+            remove { unlockModuleCompletedHandler -= value; }
         }
 
         public event UpdateProductsListCompletedEventHandler UpdateProductsListCompleted {
-            add { fr += value; }
-            remove { fr -= value; }
+            add { updateProductsListCompletedHandler += value; }
+            remove { updateProductsListCompletedHandler -= value; }
         }
 
         /// <summary>
         /// The dashboard and indicator events keep the same one-field-per-event rule.
         /// </summary>
         public event KpiDashboardGetMetaDataCompletedEventHandler KpiDashboardGetMetaDataCompleted {
-            add { fs += value; }
-            remove { fs -= value; }
+            add { kpiDashboardGetMetaDataCompletedHandler += value; }
+            remove { kpiDashboardGetMetaDataCompletedHandler -= value; }
         }
 
         public event KpiDashboardSaveCompletedEventHandler KpiDashboardSaveCompleted {
-            add { ft += value; }
-            remove { ft -= value; }
+            add { kpiDashboardSaveCompletedHandler += value; }
+            remove { kpiDashboardSaveCompletedHandler -= value; }
         }
 
         public event KpiGetMetaDataCompletedEventHandler KpiGetMetaDataCompleted {
-            add { fu += value; }
-            remove { fu -= value; }
+            add { kpiGetMetaDataCompletedHandler += value; }
+            remove { kpiGetMetaDataCompletedHandler -= value; }
         }
 
         public event KpiGetTreeCompletedEventHandler KpiGetTreeCompleted {
-            add { fv += value; }
-            remove { fv -= value; }
+            add { kpiGetTreeCompletedHandler += value; }
+            remove { kpiGetTreeCompletedHandler -= value; }
         }
 
         public event KpiInstanceDeleteCompletedEventHandler KpiInstanceDeleteCompleted {
-            add { fw += value; }
-            remove { fw -= value; }
+            add { kpiInstanceDeleteCompletedHandler += value; }
+            remove { kpiInstanceDeleteCompletedHandler -= value; }
         }
 
         public event KpiInstanceGetDynamicGoalValueCompletedEventHandler KpiInstanceGetDynamicGoalValueCompleted {
-            add { fx += value; }
-            remove { fx -= value; }
+            add { kpiInstanceGetDynamicGoalValueCompletedHandler += value; }
+            remove { kpiInstanceGetDynamicGoalValueCompletedHandler -= value; }
         }
 
         public event KpiInstanceGetIDByNameCompletedEventHandler KpiInstanceGetIDByNameCompleted {
-            add { fy += value; }
-            remove { fy -= value; }
+            add { kpiInstanceGetIDByNameCompletedHandler += value; }
+            remove { kpiInstanceGetIDByNameCompletedHandler -= value; }
         }
     }
 }

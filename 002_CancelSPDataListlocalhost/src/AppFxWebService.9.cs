@@ -7,7 +7,7 @@ namespace CancelSPDataList.localhost {
                 // list, builds a new combined list from that snapshot, and publishes it only if
                 // nothing else replaced the list in the meantime. A plain "+=" on the field would
                 // let two threads subscribing at once lose one of their handlers.
-                DataListLoadCompletedEventHandler current = this.gy;
+                DataListLoadCompletedEventHandler current = this.dataListLoadCompletedHandler;
                 DataListLoadCompletedEventHandler previous;
                 // Retry until the compare-exchange finds the same list we combined from. On each
                 // failed attempt, "current" holds whatever another thread just stored, so the next
@@ -22,13 +22,13 @@ namespace CancelSPDataList.localhost {
                     // CompareExchange returns the value that was in the field before the call.
                     // Getting "previous" back means our combined list was stored. Getting anything
                     // else means another thread won the race, and the loop tries again.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.gy, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.dataListLoadCompletedHandler, combined, previous);
                 } while (current != previous);
             }
             remove {
                 // The remove accessor uses the same snapshot-and-retry pattern as add, so removing
                 // a handler while another thread adds one cannot undo that add.
-                DataListLoadCompletedEventHandler current = this.gy;
+                DataListLoadCompletedEventHandler current = this.dataListLoadCompletedHandler;
                 DataListLoadCompletedEventHandler previous;
                 do {
                     previous = current;
@@ -39,7 +39,7 @@ namespace CancelSPDataList.localhost {
                     // The loop repeats while another thread changed the list between the read and
                     // this exchange. It ends once our reduced list replaces exactly the snapshot
                     // it was built from.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.gy, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.dataListLoadCompletedHandler, reduced, previous);
                 } while (current != previous);
             }
         }
@@ -49,7 +49,7 @@ namespace CancelSPDataList.localhost {
                 // This is the same lock-free add loop as for DataListLoadCompleted, applied to a
                 // different handler type and field. Both copies need to stay in step if either one
                 // is changed.
-                KpiGetDynamicGoalValueCompletedEventHandler current = this.gz;
+                KpiGetDynamicGoalValueCompletedEventHandler current = this.kpiGetDynamicGoalValueCompletedHandler;
                 KpiGetDynamicGoalValueCompletedEventHandler previous;
                 do {
                     previous = current;
@@ -57,17 +57,17 @@ namespace CancelSPDataList.localhost {
                     // This only stores the combined list if the field still holds the snapshot
                     // taken at the top of this pass. Otherwise the loop runs again against the
                     // newer list.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.gz, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.kpiGetDynamicGoalValueCompletedHandler, combined, previous);
                 } while (current != previous);
             }
             remove {
                 // This is the lock-free remove loop, matching the add loop above.
-                KpiGetDynamicGoalValueCompletedEventHandler current = this.gz;
+                KpiGetDynamicGoalValueCompletedEventHandler current = this.kpiGetDynamicGoalValueCompletedHandler;
                 KpiGetDynamicGoalValueCompletedEventHandler previous;
                 do {
                     previous = current;
                     KpiGetDynamicGoalValueCompletedEventHandler reduced = (KpiGetDynamicGoalValueCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.gz, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.kpiGetDynamicGoalValueCompletedHandler, reduced, previous);
                 } while (current != previous);
             }
         }
@@ -76,23 +76,23 @@ namespace CancelSPDataList.localhost {
             add {
                 // This is the same compare-and-retry subscription pattern for
                 // KpiGetValueCompleted.
-                KpiGetValueCompletedEventHandler current = this.ha;
+                KpiGetValueCompletedEventHandler current = this.kpiGetValueCompletedHandler;
                 KpiGetValueCompletedEventHandler previous;
                 do {
                     previous = current;
                     KpiGetValueCompletedEventHandler combined = (KpiGetValueCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ha, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.kpiGetValueCompletedHandler, combined, previous);
                 } while (current != previous);
             }
             remove {
                 // Removing a handler that was never added leaves the list unchanged, so
                 // unsubscribing twice has no effect.
-                KpiGetValueCompletedEventHandler current = this.ha;
+                KpiGetValueCompletedEventHandler current = this.kpiGetValueCompletedHandler;
                 KpiGetValueCompletedEventHandler previous;
                 do {
                     previous = current;
                     KpiGetValueCompletedEventHandler reduced = (KpiGetValueCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ha, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.kpiGetValueCompletedHandler, reduced, previous);
                 } while (current != previous);
             }
         }
@@ -101,22 +101,22 @@ namespace CancelSPDataList.localhost {
             add {
                 // This is the same compare-and-retry subscription pattern for
                 // MapEntityLoadCompleted.
-                MapEntityLoadCompletedEventHandler current = this.hb;
+                MapEntityLoadCompletedEventHandler current = this.mapEntityLoadCompletedHandler;
                 MapEntityLoadCompletedEventHandler previous;
                 do {
                     previous = current;
                     MapEntityLoadCompletedEventHandler combined = (MapEntityLoadCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hb, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mapEntityLoadCompletedHandler, combined, previous);
                 } while (current != previous);
             }
             remove {
                 // This is the lock-free removal, matching the add accessor above.
-                MapEntityLoadCompletedEventHandler current = this.hb;
+                MapEntityLoadCompletedEventHandler current = this.mapEntityLoadCompletedHandler;
                 MapEntityLoadCompletedEventHandler previous;
                 do {
                     previous = current;
                     MapEntityLoadCompletedEventHandler reduced = (MapEntityLoadCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hb, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mapEntityLoadCompletedHandler, reduced, previous);
                 } while (current != previous);
             }
         }
@@ -124,22 +124,22 @@ namespace CancelSPDataList.localhost {
         public event RSSGetFeedCompletedEventHandler RSSGetFeedCompleted {
             add {
                 // This is the same compare-and-retry subscription pattern for RSSGetFeedCompleted.
-                RSSGetFeedCompletedEventHandler current = this.hc;
+                RSSGetFeedCompletedEventHandler current = this.rssGetFeedCompletedHandler;
                 RSSGetFeedCompletedEventHandler previous;
                 do {
                     previous = current;
                     RSSGetFeedCompletedEventHandler combined = (RSSGetFeedCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hc, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.rssGetFeedCompletedHandler, combined, previous);
                 } while (current != previous);
             }
             remove {
                 // This is the lock-free removal, matching the add accessor above.
-                RSSGetFeedCompletedEventHandler current = this.hc;
+                RSSGetFeedCompletedEventHandler current = this.rssGetFeedCompletedHandler;
                 RSSGetFeedCompletedEventHandler previous;
                 do {
                     previous = current;
                     RSSGetFeedCompletedEventHandler reduced = (RSSGetFeedCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hc, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.rssGetFeedCompletedHandler, reduced, previous);
                 } while (current != previous);
             }
         }
@@ -190,13 +190,13 @@ namespace CancelSPDataList.localhost {
         /// any error.
         /// </summary>
         private void OnRecordOperationGetMetaDataOperationCompleted(object arg) {
-            if ((this.a != null)) {
+            if ((this.recordOperationGetMetaDataCompletedHandler != null)) {
                 // The cast relies on InvokeAsync always passing InvokeCompletedEventArgs to this
                 // callback.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. Callers
                 // should check Error and Cancelled before reading the reply.
-                this.a(this, new RecordOperationGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.recordOperationGetMetaDataCompletedHandler(this, new RecordOperationGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -227,9 +227,9 @@ namespace CancelSPDataList.localhost {
         /// Without subscribers, the result and any error are discarded.
         /// </summary>
         private void OnRecordOperationGetPromptOperationCompleted(object arg) {
-            if ((this.b != null)) {
+            if ((this.recordOperationGetPromptCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.b(this, new RecordOperationGetPromptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.recordOperationGetPromptCompletedHandler(this, new RecordOperationGetPromptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -260,9 +260,9 @@ namespace CancelSPDataList.localhost {
         /// Without subscribers, the result and any error are discarded.
         /// </summary>
         private void OnRecordOperationPerformOperationCompleted(object arg) {
-            if ((this.c != null)) {
+            if ((this.recordOperationPerformCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c(this, new RecordOperationPerformCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.recordOperationPerformCompletedHandler(this, new RecordOperationPerformCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -293,9 +293,9 @@ namespace CancelSPDataList.localhost {
         /// Without subscribers, the result and any error are discarded.
         /// </summary>
         private void OnReportRootFoldersGetListOperationCompleted(object arg) {
-            if ((this.d != null)) {
+            if ((this.reportRootFoldersGetListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.d(this, new ReportRootFoldersGetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportRootFoldersGetListCompletedHandler(this, new ReportRootFoldersGetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -326,9 +326,9 @@ namespace CancelSPDataList.localhost {
         /// Without subscribers, the result and any error are discarded.
         /// </summary>
         private void OnReportsExportOperationCompleted(object arg) {
-            if ((this.f != null)) {
+            if ((this.reportsExportCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f(this, new ReportsExportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportsExportCompletedHandler(this, new ReportsExportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -359,9 +359,9 @@ namespace CancelSPDataList.localhost {
         /// Without subscribers, the result and any error are discarded.
         /// </summary>
         private void OnReportsGenerateReportModelOperationCompleted(object arg) {
-            if ((this.g != null)) {
+            if ((this.reportsGenerateReportModelCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.g(this, new ReportsGenerateReportModelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportsGenerateReportModelCompletedHandler(this, new ReportsGenerateReportModelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -392,9 +392,9 @@ namespace CancelSPDataList.localhost {
         /// Without subscribers, the result and any error are discarded.
         /// </summary>
         private void OnReportsGetDataSourceOperationCompleted(object arg) {
-            if ((this.h != null)) {
+            if ((this.reportsGetDataSourceCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h(this, new ReportsGetDataSourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportsGetDataSourceCompletedHandler(this, new ReportsGetDataSourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -429,9 +429,9 @@ namespace CancelSPDataList.localhost {
         /// Without subscribers, the result and any error are discarded.
         /// </summary>
         private void OnReportsGetReportParametersOperationCompleted(object arg) {
-            if ((this.i != null)) {
+            if ((this.reportsGetReportParametersCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.i(this, new ReportsGetReportParametersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportsGetReportParametersCompletedHandler(this, new ReportsGetReportParametersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -462,9 +462,9 @@ namespace CancelSPDataList.localhost {
         /// Without subscribers, the result and any error are discarded.
         /// </summary>
         private void OnReportsGetReportSpecOperationCompleted(object arg) {
-            if ((this.j != null)) {
+            if ((this.reportsGetReportSpecCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.j(this, new ReportsGetReportSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportsGetReportSpecCompletedHandler(this, new ReportsGetReportSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -495,9 +495,9 @@ namespace CancelSPDataList.localhost {
         /// Without subscribers, the result and any error are discarded.
         /// </summary>
         private void OnReportsGetReportSpecByNameOperationCompleted(object arg) {
-            if ((this.k != null)) {
+            if ((this.reportsGetReportSpecByNameCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.k(this, new ReportsGetReportSpecByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportsGetReportSpecByNameCompletedHandler(this, new ReportsGetReportSpecByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -528,9 +528,9 @@ namespace CancelSPDataList.localhost {
         /// Without subscribers, the result and any error are discarded.
         /// </summary>
         private void OnReportsGetURLsOperationCompleted(object arg) {
-            if ((this.l != null)) {
+            if ((this.reportsGetURLsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.l(this, new ReportsGetURLsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportsGetURLsCompletedHandler(this, new ReportsGetURLsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

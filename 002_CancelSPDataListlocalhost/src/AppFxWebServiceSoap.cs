@@ -8,12 +8,6 @@ namespace CancelSPDataList.localhost {
 
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="AppFxWebServiceSoap", Namespace="Blackbaud.AppFx.WebService.API.1")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceRequest))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(_WSDLInclude))]
     public partial class AppFxWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private KpiInstanceGetListByKpiCatalogIDCompletedEventHandler KpiInstanceGetListByKpiCatalogIDCompletedEvent;
