@@ -1,13 +1,46 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Threading;
 using Xunit;
 
 namespace CancelSPDataList.Tests
 {
-    public class ProgramTests
+    // Starts the SOAP host stand-in at the address that the program calls.
+    public sealed class SoapHostFixture : IDisposable
     {
-        // Runs the console program's Main with the given lines as its input and returns what it printed.
-        internal static string RunMain(string input)
+        readonly HttpListener host = AppFxSoapHost.SoapHost.Start();
+
+        public void Dispose()
+        {
+            host.Close();
+        }
+    }
+
+    // Hands the program one line at a time, the later ones after a pause, as a person types them.
+    sealed class TypedInput : TextReader
+    {
+        readonly string[] lines;
+        int next;
+
+        public TypedInput(params string[] lines)
+        {
+            this.lines = lines;
+        }
+
+        public override string ReadLine()
+        {
+            if (next >= lines.Length) return null;
+            if (next > 0) Thread.Sleep(1000);
+            return lines[next++];
+        }
+    }
+
+    public class ProgramTests : IClassFixture<SoapHostFixture>
+    {
+        // Runs the console program's Main with the given input, waits until the output holds
+        // the given text (the completion is printed on another thread), and returns the output.
+        static string RunMain(TextReader input, string waitFor)
         {
             var main = typeof(localhost.AppFxWebService).Assembly.GetType("CancelSPDataList.Program")
                 .GetMethod("Main", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
@@ -16,9 +49,11 @@ namespace CancelSPDataList.Tests
             var output = new StringWriter();
             try
             {
-                Console.SetIn(new StringReader(input));
+                Console.SetIn(TextReader.Synchronized(input));
                 Console.SetOut(TextWriter.Synchronized(output));
                 main.Invoke(null, new object[] { new string[0] });
+                for (int waited = 0; !output.ToString().Contains(waitFor) && waited < 30000; waited += 100)
+                    Thread.Sleep(100);
             }
             finally
             {
@@ -29,9 +64,28 @@ namespace CancelSPDataList.Tests
         }
 
         [Fact]
+        public void LoadReportsNotCancelledAndTheRowCount()
+        {
+            string output = RunMain(new TypedInput("25", "n"), "All done.");
+
+            Assert.Contains("The data list was NOT CANCELLED. The data list load completed successfully", output);
+            Assert.Contains("Name: Row Count | Value: 25", output);
+        }
+
+        [Fact]
+        public void AnsweringYCancelsTheRunningLoad()
+        {
+            string output = RunMain(new TypedInput("1000", "y"), "All done.");
+
+            Assert.Contains("Canceling DataListLoad.....", output);
+            Assert.Contains("The looooong running data list WAS CANCELLED.", output);
+            Assert.DoesNotContain("Row Count", output);
+        }
+
+        [Fact]
         public void BadRowCountPrintsTheErrorAndQuits()
         {
-            string output = RunMain("abc\n\n");
+            string output = RunMain(new TypedInput("abc", ""), "press the Enter key to quit.");
 
             Assert.Contains("Enter # of rows to return. Try entering 1000 for starters:", output);
             Assert.Contains("Error.  The number you entered is not a number.", output);
