@@ -31,7 +31,7 @@ namespace CancelSPDataList.Tests
         public override string ReadLine()
         {
             if (next >= lines.Length) return null;
-            if (next > 0) Thread.Sleep(1000);
+            if (next > 0) Thread.Sleep(2000);
             return lines[next++];
         }
     }
