@@ -13,7 +13,7 @@ namespace IsCancelable.UIModel
 		private void _startdatalistaction_InvokeAction(object sender, InvokeActionEventArgs e)
 		{
 			// Disabled during the blocking call so a second run cannot start. It is re-enabled
-			// once the reply arrives.
+			// once the reply arrives, or when the call fails.
 			_startdatalistaction.Enabled = false;
 			MESSAGE.Value = "";
 
@@ -33,7 +33,16 @@ namespace IsCancelable.UIModel
 
 			// Invoke data list.
 			AppFxWebService DataListLoad = new AppFxWebService(GetRequestContext());
-			DataListLoadReply ProcReply = DataListLoad.DataListLoad(ProcReq);
+			DataListLoadReply ProcReply;
+			try
+			{
+				ProcReply = DataListLoad.DataListLoad(ProcReq);
+			}
+			catch
+			{
+				_startdatalistaction.Enabled = true;
+				throw;
+			}
 
 			if (ProcReply.DataListLoadWasCancelled == false)
 				MESSAGE.Value = "Data list was NOT cancelled";

@@ -1175,6 +1175,7 @@ namespace CancelSPDataList.localhost
         
         private string captionField;
         
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JoinField
         {
             get

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Threading;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace CancelSPDataList.Tests
@@ -9,7 +10,21 @@ namespace CancelSPDataList.Tests
     // Starts the SOAP host stand-in at the address that the program calls.
     public sealed class SoapHostFixture : IDisposable
     {
-        readonly HttpListener host = AppFxSoapHost.SoapHost.Start();
+        HttpListener host = AppFxSoapHost.SoapHost.Start();
+
+        // Runs the action while the server is down, then starts it again.
+        public void WhileDown(Action action)
+        {
+            host.Close();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                host = AppFxSoapHost.SoapHost.Start();
+            }
+        }
 
         public void Dispose()
         {
@@ -38,8 +53,16 @@ namespace CancelSPDataList.Tests
 
     public class ProgramTests : IClassFixture<SoapHostFixture>
     {
-        // Runs the console program's Main with the given input, waits until the output holds
-        // the given text (the completion is printed on another thread), and returns the output.
+        readonly SoapHostFixture server;
+
+        public ProgramTests(SoapHostFixture server)
+        {
+            this.server = server;
+        }
+
+        // Runs the console program's Main with the given input, checks that it ends, waits until
+        // the output holds the given text (the completion is printed on another thread), and
+        // returns the output.
         static string RunMain(TextReader input, string waitFor)
         {
             var main = typeof(localhost.AppFxWebService).Assembly.GetType("CancelSPDataList.Program")
@@ -51,7 +74,7 @@ namespace CancelSPDataList.Tests
             {
                 Console.SetIn(TextReader.Synchronized(input));
                 Console.SetOut(TextWriter.Synchronized(output));
-                main.Invoke(null, new object[] { new string[0] });
+                Assert.True(Task.Run(() => main.Invoke(null, new object[] { new string[0] })).Wait(30000), "Main did not end");
                 for (int waited = 0; !output.ToString().Contains(waitFor) && waited < 30000; waited += 100)
                     Thread.Sleep(100);
             }
@@ -70,6 +93,25 @@ namespace CancelSPDataList.Tests
 
             Assert.Contains("The data list was NOT CANCELLED. The data list load completed successfully", output);
             Assert.Contains("Name: Row Count | Value: 25", output);
+        }
+
+        [Fact]
+        public void AnsweringNWhileTheLoadRunsWaitsForItsResult()
+        {
+            // The output is read as soon as Main ends.
+            string output = RunMain(new TypedInput("1000", "n"), "");
+
+            Assert.Contains("Name: Row Count | Value: 1000", output);
+        }
+
+        [Fact]
+        public void FailedLoadIsReportedAndMainEnds()
+        {
+            string output = null;
+            server.WhileDown(() => output = RunMain(new TypedInput("25", "n"), "The DataListLoad failed: "));
+
+            Assert.Contains("The DataListLoad failed: ", output);
+            Assert.DoesNotContain("The DataListLoad Completed.", output);
         }
 
         [Fact]

@@ -59,15 +59,14 @@ namespace CancelSPDataList
                     // The cancel ID must match the one passed to DataListLoadAsync, or the service
                     // has no load to cancel.
                     CancelDataListLoad("ABC123");
+                }
 
-                    // Busy-waits until the completion handler decrements the counter; if the load
-                    // fails or returns no result the handler never decrements, so this loop never
-                    // ends.
-                    while (requestcounter > 0)
-                    {
-                        //sleep for 5 seconds to allow for the dlg load to complete
-                        Thread.Sleep(5000);
-                    }
+                // Busy-waits, whatever the answer, until the completion handler decrements the
+                // counter, so the process lives on until the outcome is printed.
+                while (requestcounter > 0)
+                {
+                    //sleep for 5 seconds to allow for the dlg load to complete
+                    Thread.Sleep(5000);
                 }
             }
         }
@@ -155,10 +154,12 @@ namespace CancelSPDataList
         /// </summary>
         static void svcclient_DataListLoadCompleted(object sender, localhost.DataListLoadCompletedEventArgs e)
         {
-            // An error or a missing result is silently ignored: nothing is printed and the counter
-            // is not decremented.
+            // An error or a missing result is reported, and the counter is decremented so that
+            // Main's wait ends.
             if (e.Error != null || e.Result == null)
             {
+                Console.WriteLine("The DataListLoad failed: {0}", e.Error != null ? e.Error.Message : "no result was returned.");
+                Interlocked.Decrement(ref requestcounter);
             }
             else
             {
@@ -179,8 +180,7 @@ namespace CancelSPDataList
                     Console.WriteLine("Name: {0} | Value: {1}", "Row Count", e.Result.Rows.Count());
                 }
 
-                // Decrementing here is what lets Main's cancel wait loop exit; the error branch
-                // above skips it, so a failed load leaves the counter at 1.
+                // Decrementing here is what lets Main's wait loop exit.
                 Interlocked.Decrement(ref requestcounter);
 
                 Console.WriteLine("");
