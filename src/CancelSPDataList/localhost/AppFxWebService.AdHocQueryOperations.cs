@@ -1,7 +1,6 @@
 namespace CancelSPDataList.localhost {
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
-    using System.Xml.Serialization;
     
     
     public partial class AppFxWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {

@@ -311,9 +311,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnKpiInstanceGetListByKpiCatalogIDOperationCompleted(object arg) {
-            if ((this.KpiInstanceGetListByKpiCatalogIDCompletedEvent != null)) {
+            if ((this.kpiInstanceGetListByKpiCatalogIDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KpiInstanceGetListByKpiCatalogIDCompletedEvent(this, new KpiInstanceGetListByKpiCatalogIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kpiInstanceGetListByKpiCatalogIDCompletedHandler(this, new KpiInstanceGetListByKpiCatalogIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -344,9 +344,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnKpiInstanceGetMetaDataOperationCompleted(object arg) {
-            if ((this.KpiInstanceGetMetaDataCompletedEvent != null)) {
+            if ((this.kpiInstanceGetMetaDataCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KpiInstanceGetMetaDataCompletedEvent(this, new KpiInstanceGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kpiInstanceGetMetaDataCompletedHandler(this, new KpiInstanceGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -377,9 +377,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnKpiInstanceGetStatusOperationCompleted(object arg) {
-            if ((this.KpiInstanceGetStatusCompletedEvent != null)) {
+            if ((this.kpiInstanceGetStatusCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KpiInstanceGetStatusCompletedEvent(this, new KpiInstanceGetStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kpiInstanceGetStatusCompletedHandler(this, new KpiInstanceGetStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -409,9 +409,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnKpiInstanceGetTreeOperationCompleted(object arg) {
-            if ((this.KpiInstanceGetTreeCompletedEvent != null)) {
+            if ((this.kpiInstanceGetTreeCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KpiInstanceGetTreeCompletedEvent(this, new KpiInstanceGetTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kpiInstanceGetTreeCompletedHandler(this, new KpiInstanceGetTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -442,9 +442,9 @@ namespace CancelSPDataList.localhost {
         
         private void OnKpiInstanceSaveOperationCompleted(object arg) {
             // The outcome, including any error, is discarded without a subscriber.
-            if ((this.KpiInstanceSaveCompletedEvent != null)) {
+            if ((this.kpiInstanceSaveCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KpiInstanceSaveCompletedEvent(this, new KpiInstanceSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kpiInstanceSaveCompletedHandler(this, new KpiInstanceSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

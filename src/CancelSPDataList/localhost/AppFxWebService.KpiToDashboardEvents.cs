@@ -10,303 +10,253 @@ namespace CancelSPDataList.localhost {
     /// <remarks/>
     public partial class AppFxWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private KpiInstanceGetListByKpiCatalogIDCompletedEventHandler KpiInstanceGetListByKpiCatalogIDCompletedEvent;
-        
-        private KpiInstanceGetMetaDataCompletedEventHandler KpiInstanceGetMetaDataCompletedEvent;
-        
-        private KpiInstanceGetStatusCompletedEventHandler KpiInstanceGetStatusCompletedEvent;
-        
-        private KpiInstanceGetTreeCompletedEventHandler KpiInstanceGetTreeCompletedEvent;
-        
-        private KpiInstanceSaveCompletedEventHandler KpiInstanceSaveCompletedEvent;
-        
-        private KpiSupportsWebUICompletedEventHandler KpiSupportsWebUICompletedEvent;
-        
-        private MergeTaskGetMetaDataCompletedEventHandler MergeTaskGetMetaDataCompletedEvent;
-        
-        private NotificationGetByRecordTypeCompletedEventHandler NotificationGetByRecordTypeCompletedEvent;
-        
-        private NotificationListForRecordCompletedEventHandler NotificationListForRecordCompletedEvent;
-        
-        private PageDefinitionGetListByRecordTypeCompletedEventHandler PageDefinitionGetListByRecordTypeCompletedEvent;
-        
-        private PageDefinitionGetMetaDataCompletedEventHandler PageDefinitionGetMetaDataCompletedEvent;
-        
-        private QueryViewGetLookUpValuesCompletedEventHandler QueryViewGetLookUpValuesCompletedEvent;
-        
-        private QueryViewGetMetaDataCompletedEventHandler QueryViewGetMetaDataCompletedEvent;
-        
-        private QueryViewGetRootListCompletedEventHandler QueryViewGetRootListCompletedEvent;
-        
-        private QueryViewGetTreeCompletedEventHandler QueryViewGetTreeCompletedEvent;
-        
-        private QueryViewGetTreeNodeCompletedEventHandler QueryViewGetTreeNodeCompletedEvent;
-        
-        private RecordOperationPerformGetDeferredResultCompletedEventHandler RecordOperationPerformGetDeferredResultCompletedEvent;
-        
-        private SearchListLoadCompletedEventHandler SearchListLoadCompletedEvent;
-        
-        private SmartQueryLoadCompletedEventHandler SmartQueryLoadCompletedEvent;
-        
-        private SmartQueryLoadGetDeferredResultCompletedEventHandler SmartQueryLoadGetDeferredResultCompletedEvent;
-        
-        private AdHocQueryProcessCompletedEventHandler AdHocQueryProcessCompletedEvent;
-        
-        private AdHocQueryProcessGetDeferredResultCompletedEventHandler AdHocQueryProcessGetDeferredResultCompletedEvent;
-        
-        private BusinessProcessLaunchCompletedEventHandler BusinessProcessLaunchCompletedEvent;
-        
-        private BusinessProcessLaunchGetDeferredResultCompletedEventHandler BusinessProcessLaunchGetDeferredResultCompletedEvent;
-        
-        private DashboardGetDataCompletedEventHandler DashboardGetDataCompletedEvent;
-
         /// <remarks/>
         public event KpiInstanceGetListByKpiCatalogIDCompletedEventHandler KpiInstanceGetListByKpiCatalogIDCompleted {
             add {
-                this.KpiInstanceGetListByKpiCatalogIDCompletedEvent = (KpiInstanceGetListByKpiCatalogIDCompletedEventHandler)System.Delegate.Combine(this.KpiInstanceGetListByKpiCatalogIDCompletedEvent, value);
+                this.kpiInstanceGetListByKpiCatalogIDCompletedHandler += value;
             }
             remove {
-                this.KpiInstanceGetListByKpiCatalogIDCompletedEvent = (KpiInstanceGetListByKpiCatalogIDCompletedEventHandler)System.Delegate.Remove(this.KpiInstanceGetListByKpiCatalogIDCompletedEvent, value);
+                this.kpiInstanceGetListByKpiCatalogIDCompletedHandler -= value;
             }
         }
         
         /// <remarks/>
         public event KpiInstanceGetMetaDataCompletedEventHandler KpiInstanceGetMetaDataCompleted {
             add {
-                this.KpiInstanceGetMetaDataCompletedEvent = (KpiInstanceGetMetaDataCompletedEventHandler)System.Delegate.Combine(this.KpiInstanceGetMetaDataCompletedEvent, value);
+                this.kpiInstanceGetMetaDataCompletedHandler += value;
             }
             remove {
-                this.KpiInstanceGetMetaDataCompletedEvent = (KpiInstanceGetMetaDataCompletedEventHandler)System.Delegate.Remove(this.KpiInstanceGetMetaDataCompletedEvent, value);
+                this.kpiInstanceGetMetaDataCompletedHandler -= value;
             }
         }
         
         /// <remarks/>
         public event KpiInstanceGetStatusCompletedEventHandler KpiInstanceGetStatusCompleted {
             add {
-                this.KpiInstanceGetStatusCompletedEvent = (KpiInstanceGetStatusCompletedEventHandler)System.Delegate.Combine(this.KpiInstanceGetStatusCompletedEvent, value);
+                this.kpiInstanceGetStatusCompletedHandler += value;
             }
             remove {
-                this.KpiInstanceGetStatusCompletedEvent = (KpiInstanceGetStatusCompletedEventHandler)System.Delegate.Remove(this.KpiInstanceGetStatusCompletedEvent, value);
+                this.kpiInstanceGetStatusCompletedHandler -= value;
             }
         }
 
         /// <remarks/>
         public event KpiInstanceGetTreeCompletedEventHandler KpiInstanceGetTreeCompleted {
             add {
-                this.KpiInstanceGetTreeCompletedEvent = (KpiInstanceGetTreeCompletedEventHandler)System.Delegate.Combine(this.KpiInstanceGetTreeCompletedEvent, value);
+                this.kpiInstanceGetTreeCompletedHandler += value;
             }
             remove {
-                this.KpiInstanceGetTreeCompletedEvent = (KpiInstanceGetTreeCompletedEventHandler)System.Delegate.Remove(this.KpiInstanceGetTreeCompletedEvent, value);
+                this.kpiInstanceGetTreeCompletedHandler -= value;
             }
         }
 
         /// <remarks/>
         public event KpiInstanceSaveCompletedEventHandler KpiInstanceSaveCompleted {
             add {
-                this.KpiInstanceSaveCompletedEvent = (KpiInstanceSaveCompletedEventHandler)System.Delegate.Combine(this.KpiInstanceSaveCompletedEvent, value);
+                this.kpiInstanceSaveCompletedHandler += value;
             }
             remove {
-                this.KpiInstanceSaveCompletedEvent = (KpiInstanceSaveCompletedEventHandler)System.Delegate.Remove(this.KpiInstanceSaveCompletedEvent, value);
+                this.kpiInstanceSaveCompletedHandler -= value;
             }
         }
 
         /// <remarks/>
         public event KpiSupportsWebUICompletedEventHandler KpiSupportsWebUICompleted {
             add {
-                this.KpiSupportsWebUICompletedEvent = (KpiSupportsWebUICompletedEventHandler)System.Delegate.Combine(this.KpiSupportsWebUICompletedEvent, value);
+                this.kpiSupportsWebUICompletedHandler += value;
             }
             remove {
-                this.KpiSupportsWebUICompletedEvent = (KpiSupportsWebUICompletedEventHandler)System.Delegate.Remove(this.KpiSupportsWebUICompletedEvent, value);
+                this.kpiSupportsWebUICompletedHandler -= value;
             }
         }
 
         /// <remarks/>
         public event MergeTaskGetMetaDataCompletedEventHandler MergeTaskGetMetaDataCompleted {
             add {
-                this.MergeTaskGetMetaDataCompletedEvent = (MergeTaskGetMetaDataCompletedEventHandler)System.Delegate.Combine(this.MergeTaskGetMetaDataCompletedEvent, value);
+                this.mergeTaskGetMetaDataCompletedHandler += value;
             }
             remove {
-                this.MergeTaskGetMetaDataCompletedEvent = (MergeTaskGetMetaDataCompletedEventHandler)System.Delegate.Remove(this.MergeTaskGetMetaDataCompletedEvent, value);
+                this.mergeTaskGetMetaDataCompletedHandler -= value;
             }
         }
 
         /// <remarks/>
         public event NotificationGetByRecordTypeCompletedEventHandler NotificationGetByRecordTypeCompleted {
             add {
-                this.NotificationGetByRecordTypeCompletedEvent = (NotificationGetByRecordTypeCompletedEventHandler)System.Delegate.Combine(this.NotificationGetByRecordTypeCompletedEvent, value);
+                this.notificationGetByRecordTypeCompletedHandler += value;
             }
             remove {
-                this.NotificationGetByRecordTypeCompletedEvent = (NotificationGetByRecordTypeCompletedEventHandler)System.Delegate.Remove(this.NotificationGetByRecordTypeCompletedEvent, value);
+                this.notificationGetByRecordTypeCompletedHandler -= value;
             }
         }
 
         /// <remarks/>
         public event NotificationListForRecordCompletedEventHandler NotificationListForRecordCompleted {
             add {
-                this.NotificationListForRecordCompletedEvent = (NotificationListForRecordCompletedEventHandler)System.Delegate.Combine(this.NotificationListForRecordCompletedEvent, value);
+                this.notificationListForRecordCompletedHandler += value;
             }
             remove {
-                this.NotificationListForRecordCompletedEvent = (NotificationListForRecordCompletedEventHandler)System.Delegate.Remove(this.NotificationListForRecordCompletedEvent, value);
+                this.notificationListForRecordCompletedHandler -= value;
             }
         }
 
         /// <remarks/>
         public event PageDefinitionGetListByRecordTypeCompletedEventHandler PageDefinitionGetListByRecordTypeCompleted {
             add {
-                this.PageDefinitionGetListByRecordTypeCompletedEvent = (PageDefinitionGetListByRecordTypeCompletedEventHandler)System.Delegate.Combine(this.PageDefinitionGetListByRecordTypeCompletedEvent, value);
+                this.pageDefinitionGetListByRecordTypeCompletedHandler += value;
             }
             remove {
-                this.PageDefinitionGetListByRecordTypeCompletedEvent = (PageDefinitionGetListByRecordTypeCompletedEventHandler)System.Delegate.Remove(this.PageDefinitionGetListByRecordTypeCompletedEvent, value);
+                this.pageDefinitionGetListByRecordTypeCompletedHandler -= value;
             }
         }
 
         /// <remarks/>
         public event PageDefinitionGetMetaDataCompletedEventHandler PageDefinitionGetMetaDataCompleted {
             add {
-                this.PageDefinitionGetMetaDataCompletedEvent = (PageDefinitionGetMetaDataCompletedEventHandler)System.Delegate.Combine(this.PageDefinitionGetMetaDataCompletedEvent, value);
+                this.pageDefinitionGetMetaDataCompletedHandler += value;
             }
             remove {
-                this.PageDefinitionGetMetaDataCompletedEvent = (PageDefinitionGetMetaDataCompletedEventHandler)System.Delegate.Remove(this.PageDefinitionGetMetaDataCompletedEvent, value);
+                this.pageDefinitionGetMetaDataCompletedHandler -= value;
             }
         }
 
         /// <remarks/>
         public event QueryViewGetLookUpValuesCompletedEventHandler QueryViewGetLookUpValuesCompleted {
             add {
-                this.QueryViewGetLookUpValuesCompletedEvent = (QueryViewGetLookUpValuesCompletedEventHandler)System.Delegate.Combine(this.QueryViewGetLookUpValuesCompletedEvent, value);
+                this.queryViewGetLookUpValuesCompletedHandler += value;
             }
             remove {
-                this.QueryViewGetLookUpValuesCompletedEvent = (QueryViewGetLookUpValuesCompletedEventHandler)System.Delegate.Remove(this.QueryViewGetLookUpValuesCompletedEvent, value);
+                this.queryViewGetLookUpValuesCompletedHandler -= value;
             }
         }
 
         /// <remarks/>
         public event QueryViewGetMetaDataCompletedEventHandler QueryViewGetMetaDataCompleted {
             add {
-                this.QueryViewGetMetaDataCompletedEvent = (QueryViewGetMetaDataCompletedEventHandler)System.Delegate.Combine(this.QueryViewGetMetaDataCompletedEvent, value);
+                this.queryViewGetMetaDataCompletedHandler += value;
             }
             remove {
-                this.QueryViewGetMetaDataCompletedEvent = (QueryViewGetMetaDataCompletedEventHandler)System.Delegate.Remove(this.QueryViewGetMetaDataCompletedEvent, value);
+                this.queryViewGetMetaDataCompletedHandler -= value;
             }
         }
 
         /// <remarks/>
         public event QueryViewGetRootListCompletedEventHandler QueryViewGetRootListCompleted {
             add {
-                this.QueryViewGetRootListCompletedEvent = (QueryViewGetRootListCompletedEventHandler)System.Delegate.Combine(this.QueryViewGetRootListCompletedEvent, value);
+                this.queryViewGetRootListCompletedHandler += value;
             }
             remove {
-                this.QueryViewGetRootListCompletedEvent = (QueryViewGetRootListCompletedEventHandler)System.Delegate.Remove(this.QueryViewGetRootListCompletedEvent, value);
+                this.queryViewGetRootListCompletedHandler -= value;
             }
         }
 
         /// <remarks/>
         public event QueryViewGetTreeCompletedEventHandler QueryViewGetTreeCompleted {
             add {
-                this.QueryViewGetTreeCompletedEvent = (QueryViewGetTreeCompletedEventHandler)System.Delegate.Combine(this.QueryViewGetTreeCompletedEvent, value);
+                this.queryViewGetTreeCompletedHandler += value;
             }
             remove {
-                this.QueryViewGetTreeCompletedEvent = (QueryViewGetTreeCompletedEventHandler)System.Delegate.Remove(this.QueryViewGetTreeCompletedEvent, value);
+                this.queryViewGetTreeCompletedHandler -= value;
             }
         }
 
         /// <remarks/>
         public event QueryViewGetTreeNodeCompletedEventHandler QueryViewGetTreeNodeCompleted {
             add {
-                this.QueryViewGetTreeNodeCompletedEvent = (QueryViewGetTreeNodeCompletedEventHandler)System.Delegate.Combine(this.QueryViewGetTreeNodeCompletedEvent, value);
+                this.queryViewGetTreeNodeCompletedHandler += value;
             }
             remove {
-                this.QueryViewGetTreeNodeCompletedEvent = (QueryViewGetTreeNodeCompletedEventHandler)System.Delegate.Remove(this.QueryViewGetTreeNodeCompletedEvent, value);
+                this.queryViewGetTreeNodeCompletedHandler -= value;
             }
         }
 
         /// <remarks/>
         public event RecordOperationPerformGetDeferredResultCompletedEventHandler RecordOperationPerformGetDeferredResultCompleted {
             add {
-                this.RecordOperationPerformGetDeferredResultCompletedEvent = (RecordOperationPerformGetDeferredResultCompletedEventHandler)System.Delegate.Combine(this.RecordOperationPerformGetDeferredResultCompletedEvent, value);
+                this.recordOperationPerformGetDeferredResultCompletedHandler += value;
             }
             remove {
-                this.RecordOperationPerformGetDeferredResultCompletedEvent = (RecordOperationPerformGetDeferredResultCompletedEventHandler)System.Delegate.Remove(this.RecordOperationPerformGetDeferredResultCompletedEvent, value);
+                this.recordOperationPerformGetDeferredResultCompletedHandler -= value;
             }
         }
 
         /// <remarks/>
         public event SearchListLoadCompletedEventHandler SearchListLoadCompleted {
             add {
-                this.SearchListLoadCompletedEvent = (SearchListLoadCompletedEventHandler)System.Delegate.Combine(this.SearchListLoadCompletedEvent, value);
+                this.searchListLoadCompletedHandler += value;
             }
             remove {
-                this.SearchListLoadCompletedEvent = (SearchListLoadCompletedEventHandler)System.Delegate.Remove(this.SearchListLoadCompletedEvent, value);
+                this.searchListLoadCompletedHandler -= value;
             }
         }
 
         /// <remarks/>
         public event SmartQueryLoadCompletedEventHandler SmartQueryLoadCompleted {
             add {
-                this.SmartQueryLoadCompletedEvent = (SmartQueryLoadCompletedEventHandler)System.Delegate.Combine(this.SmartQueryLoadCompletedEvent, value);
+                this.smartQueryLoadCompletedHandler += value;
             }
             remove {
-                this.SmartQueryLoadCompletedEvent = (SmartQueryLoadCompletedEventHandler)System.Delegate.Remove(this.SmartQueryLoadCompletedEvent, value);
+                this.smartQueryLoadCompletedHandler -= value;
             }
         }
 
         /// <remarks/>
         public event SmartQueryLoadGetDeferredResultCompletedEventHandler SmartQueryLoadGetDeferredResultCompleted {
             add {
-                this.SmartQueryLoadGetDeferredResultCompletedEvent = (SmartQueryLoadGetDeferredResultCompletedEventHandler)System.Delegate.Combine(this.SmartQueryLoadGetDeferredResultCompletedEvent, value);
+                this.smartQueryLoadGetDeferredResultCompletedHandler += value;
             }
             remove {
-                this.SmartQueryLoadGetDeferredResultCompletedEvent = (SmartQueryLoadGetDeferredResultCompletedEventHandler)System.Delegate.Remove(this.SmartQueryLoadGetDeferredResultCompletedEvent, value);
+                this.smartQueryLoadGetDeferredResultCompletedHandler -= value;
             }
         }
 
         /// <remarks/>
         public event AdHocQueryProcessCompletedEventHandler AdHocQueryProcessCompleted {
             add {
-                this.AdHocQueryProcessCompletedEvent = (AdHocQueryProcessCompletedEventHandler)System.Delegate.Combine(this.AdHocQueryProcessCompletedEvent, value);
+                this.adHocQueryProcessCompletedHandler += value;
             }
             remove {
-                this.AdHocQueryProcessCompletedEvent = (AdHocQueryProcessCompletedEventHandler)System.Delegate.Remove(this.AdHocQueryProcessCompletedEvent, value);
+                this.adHocQueryProcessCompletedHandler -= value;
             }
         }
 
         /// <remarks/>
         public event AdHocQueryProcessGetDeferredResultCompletedEventHandler AdHocQueryProcessGetDeferredResultCompleted {
             add {
-                this.AdHocQueryProcessGetDeferredResultCompletedEvent = (AdHocQueryProcessGetDeferredResultCompletedEventHandler)System.Delegate.Combine(this.AdHocQueryProcessGetDeferredResultCompletedEvent, value);
+                this.adHocQueryProcessGetDeferredResultCompletedHandler += value;
             }
             remove {
-                this.AdHocQueryProcessGetDeferredResultCompletedEvent = (AdHocQueryProcessGetDeferredResultCompletedEventHandler)System.Delegate.Remove(this.AdHocQueryProcessGetDeferredResultCompletedEvent, value);
+                this.adHocQueryProcessGetDeferredResultCompletedHandler -= value;
             }
         }
 
         /// <remarks/>
         public event BusinessProcessLaunchCompletedEventHandler BusinessProcessLaunchCompleted {
             add {
-                this.BusinessProcessLaunchCompletedEvent = (BusinessProcessLaunchCompletedEventHandler)System.Delegate.Combine(this.BusinessProcessLaunchCompletedEvent, value);
+                this.businessProcessLaunchCompletedHandler += value;
             }
             remove {
-                this.BusinessProcessLaunchCompletedEvent = (BusinessProcessLaunchCompletedEventHandler)System.Delegate.Remove(this.BusinessProcessLaunchCompletedEvent, value);
+                this.businessProcessLaunchCompletedHandler -= value;
             }
         }
 
         /// <remarks/>
         public event BusinessProcessLaunchGetDeferredResultCompletedEventHandler BusinessProcessLaunchGetDeferredResultCompleted {
             add {
-                this.BusinessProcessLaunchGetDeferredResultCompletedEvent = (BusinessProcessLaunchGetDeferredResultCompletedEventHandler)System.Delegate.Combine(this.BusinessProcessLaunchGetDeferredResultCompletedEvent, value);
+                this.businessProcessLaunchGetDeferredResultCompletedHandler += value;
             }
             remove {
-                this.BusinessProcessLaunchGetDeferredResultCompletedEvent = (BusinessProcessLaunchGetDeferredResultCompletedEventHandler)System.Delegate.Remove(this.BusinessProcessLaunchGetDeferredResultCompletedEvent, value);
+                this.businessProcessLaunchGetDeferredResultCompletedHandler -= value;
             }
         }
 
         /// <remarks/>
         public event DashboardGetDataCompletedEventHandler DashboardGetDataCompleted {
             add {
-                this.DashboardGetDataCompletedEvent = (DashboardGetDataCompletedEventHandler)System.Delegate.Combine(this.DashboardGetDataCompletedEvent, value);
+                this.dashboardGetDataCompletedHandler += value;
             }
             remove {
-                this.DashboardGetDataCompletedEvent = (DashboardGetDataCompletedEventHandler)System.Delegate.Remove(this.DashboardGetDataCompletedEvent, value);
+                this.dashboardGetDataCompletedHandler -= value;
             }
         }
     }

@@ -31,9 +31,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSmartQueryLoadGetDeferredResultOperationCompleted(object arg) {
-            if ((this.SmartQueryLoadGetDeferredResultCompletedEvent != null)) {
+            if ((this.smartQueryLoadGetDeferredResultCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartQueryLoadGetDeferredResultCompletedEvent(this, new SmartQueryLoadGetDeferredResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.smartQueryLoadGetDeferredResultCompletedHandler(this, new SmartQueryLoadGetDeferredResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -59,9 +59,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnAdHocQueryProcessOperationCompleted(object arg) {
-            if ((this.AdHocQueryProcessCompletedEvent != null)) {
+            if ((this.adHocQueryProcessCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AdHocQueryProcessCompletedEvent(this, new AdHocQueryProcessCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.adHocQueryProcessCompletedHandler(this, new AdHocQueryProcessCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -87,9 +87,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnAdHocQueryProcessGetDeferredResultOperationCompleted(object arg) {
-            if ((this.AdHocQueryProcessGetDeferredResultCompletedEvent != null)) {
+            if ((this.adHocQueryProcessGetDeferredResultCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AdHocQueryProcessGetDeferredResultCompletedEvent(this, new AdHocQueryProcessGetDeferredResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.adHocQueryProcessGetDeferredResultCompletedHandler(this, new AdHocQueryProcessGetDeferredResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -115,9 +115,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnBusinessProcessLaunchOperationCompleted(object arg) {
-            if ((this.BusinessProcessLaunchCompletedEvent != null)) {
+            if ((this.businessProcessLaunchCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BusinessProcessLaunchCompletedEvent(this, new BusinessProcessLaunchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.businessProcessLaunchCompletedHandler(this, new BusinessProcessLaunchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -143,9 +143,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnBusinessProcessLaunchGetDeferredResultOperationCompleted(object arg) {
-            if ((this.BusinessProcessLaunchGetDeferredResultCompletedEvent != null)) {
+            if ((this.businessProcessLaunchGetDeferredResultCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BusinessProcessLaunchGetDeferredResultCompletedEvent(this, new BusinessProcessLaunchGetDeferredResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.businessProcessLaunchGetDeferredResultCompletedHandler(this, new BusinessProcessLaunchGetDeferredResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,9 +171,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnDashboardGetDataOperationCompleted(object arg) {
-            if ((this.DashboardGetDataCompletedEvent != null)) {
+            if ((this.dashboardGetDataCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DashboardGetDataCompletedEvent(this, new DashboardGetDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dashboardGetDataCompletedHandler(this, new DashboardGetDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -6,9 +6,9 @@ namespace CancelSPDataList.localhost {
     /// <remarks/>
     public partial class AppFxWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private void OnKpiSupportsWebUIOperationCompleted(object arg) {
-            if ((this.KpiSupportsWebUICompletedEvent != null)) {
+            if ((this.kpiSupportsWebUICompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KpiSupportsWebUICompletedEvent(this, new KpiSupportsWebUICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kpiSupportsWebUICompletedHandler(this, new KpiSupportsWebUICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -37,9 +37,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnMergeTaskGetMetaDataOperationCompleted(object arg) {
-            if ((this.MergeTaskGetMetaDataCompletedEvent != null)) {
+            if ((this.mergeTaskGetMetaDataCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MergeTaskGetMetaDataCompletedEvent(this, new MergeTaskGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mergeTaskGetMetaDataCompletedHandler(this, new MergeTaskGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -68,9 +68,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnNotificationGetByRecordTypeOperationCompleted(object arg) {
-            if ((this.NotificationGetByRecordTypeCompletedEvent != null)) {
+            if ((this.notificationGetByRecordTypeCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NotificationGetByRecordTypeCompletedEvent(this, new NotificationGetByRecordTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.notificationGetByRecordTypeCompletedHandler(this, new NotificationGetByRecordTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -99,9 +99,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnNotificationListForRecordOperationCompleted(object arg) {
-            if ((this.NotificationListForRecordCompletedEvent != null)) {
+            if ((this.notificationListForRecordCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NotificationListForRecordCompletedEvent(this, new NotificationListForRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.notificationListForRecordCompletedHandler(this, new NotificationListForRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -130,9 +130,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnPageDefinitionGetListByRecordTypeOperationCompleted(object arg) {
-            if ((this.PageDefinitionGetListByRecordTypeCompletedEvent != null)) {
+            if ((this.pageDefinitionGetListByRecordTypeCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PageDefinitionGetListByRecordTypeCompletedEvent(this, new PageDefinitionGetListByRecordTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pageDefinitionGetListByRecordTypeCompletedHandler(this, new PageDefinitionGetListByRecordTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -161,9 +161,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnPageDefinitionGetMetaDataOperationCompleted(object arg) {
-            if ((this.PageDefinitionGetMetaDataCompletedEvent != null)) {
+            if ((this.pageDefinitionGetMetaDataCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PageDefinitionGetMetaDataCompletedEvent(this, new PageDefinitionGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pageDefinitionGetMetaDataCompletedHandler(this, new PageDefinitionGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -192,9 +192,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnQueryViewGetLookUpValuesOperationCompleted(object arg) {
-            if ((this.QueryViewGetLookUpValuesCompletedEvent != null)) {
+            if ((this.queryViewGetLookUpValuesCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryViewGetLookUpValuesCompletedEvent(this, new QueryViewGetLookUpValuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryViewGetLookUpValuesCompletedHandler(this, new QueryViewGetLookUpValuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -223,9 +223,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnQueryViewGetMetaDataOperationCompleted(object arg) {
-            if ((this.QueryViewGetMetaDataCompletedEvent != null)) {
+            if ((this.queryViewGetMetaDataCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryViewGetMetaDataCompletedEvent(this, new QueryViewGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryViewGetMetaDataCompletedHandler(this, new QueryViewGetMetaDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -254,9 +254,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnQueryViewGetRootListOperationCompleted(object arg) {
-            if ((this.QueryViewGetRootListCompletedEvent != null)) {
+            if ((this.queryViewGetRootListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryViewGetRootListCompletedEvent(this, new QueryViewGetRootListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryViewGetRootListCompletedHandler(this, new QueryViewGetRootListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -285,9 +285,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnQueryViewGetTreeOperationCompleted(object arg) {
-            if ((this.QueryViewGetTreeCompletedEvent != null)) {
+            if ((this.queryViewGetTreeCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryViewGetTreeCompletedEvent(this, new QueryViewGetTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryViewGetTreeCompletedHandler(this, new QueryViewGetTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -316,9 +316,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnQueryViewGetTreeNodeOperationCompleted(object arg) {
-            if ((this.QueryViewGetTreeNodeCompletedEvent != null)) {
+            if ((this.queryViewGetTreeNodeCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryViewGetTreeNodeCompletedEvent(this, new QueryViewGetTreeNodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryViewGetTreeNodeCompletedHandler(this, new QueryViewGetTreeNodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -347,9 +347,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnRecordOperationPerformGetDeferredResultOperationCompleted(object arg) {
-            if ((this.RecordOperationPerformGetDeferredResultCompletedEvent != null)) {
+            if ((this.recordOperationPerformGetDeferredResultCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RecordOperationPerformGetDeferredResultCompletedEvent(this, new RecordOperationPerformGetDeferredResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.recordOperationPerformGetDeferredResultCompletedHandler(this, new RecordOperationPerformGetDeferredResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -378,9 +378,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSearchListLoadOperationCompleted(object arg) {
-            if ((this.SearchListLoadCompletedEvent != null)) {
+            if ((this.searchListLoadCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SearchListLoadCompletedEvent(this, new SearchListLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchListLoadCompletedHandler(this, new SearchListLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -409,9 +409,9 @@ namespace CancelSPDataList.localhost {
         }
         
         private void OnSmartQueryLoadOperationCompleted(object arg) {
-            if ((this.SmartQueryLoadCompletedEvent != null)) {
+            if ((this.smartQueryLoadCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartQueryLoadCompletedEvent(this, new SmartQueryLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.smartQueryLoadCompletedHandler(this, new SmartQueryLoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
