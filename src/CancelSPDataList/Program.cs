@@ -37,9 +37,7 @@ namespace CancelSPDataList
             }
             else
             {
-                // The string was already validated by TryParse, so this conversion cannot throw
-                // here; iLoopRows holds the same value.
-                DataListLoadAsync("Long Running Data List (custom)", Convert.ToInt32(looprows), "ABC123");
+                DataListLoadAsync("Long Running Data List (custom)", iLoopRows, "ABC123");
             }
 
             // The counter is 1 only when the load was started and has not yet completed; on bad
@@ -85,7 +83,7 @@ namespace CancelSPDataList
             Console.WriteLine("");
 
             Console.WriteLine("Canceling DataListLoad.....");
-            localhost.CancelAsyncOperationReply cancelreply = svcclient.CancelAsyncOperation(cancelrequest);
+            svcclient.CancelAsyncOperation(cancelrequest);
 
         }
 
@@ -135,16 +133,16 @@ namespace CancelSPDataList
                 if (svcclient.ResponseErrorHeaderValue != null)
                 {
                     string soaperrmsg = svcclient.ResponseErrorHeaderValue.ToString();
-                    Console.WriteLine("SoapException caught: {0}.", soaperrmsg.ToString());
+                    Console.WriteLine("SoapException caught: {0}.", soaperrmsg);
                 }
                 else
                 {
-                    Console.WriteLine("SoapException caught: {0}.", soapex.Message.ToString());
+                    Console.WriteLine("SoapException caught: {0}.", soapex.Message);
                 }
             }
             catch (Exception ex)
             {
-                Console.WriteLine("Other Exception caught: {0} ", ex.Message.ToString());
+                Console.WriteLine("Other Exception caught: {0} ", ex.Message);
             }
         }
 

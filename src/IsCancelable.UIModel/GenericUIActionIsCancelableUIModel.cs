@@ -32,11 +32,11 @@ namespace IsCancelable.UIModel
 			ProcReq.Parameters = DFormParams;
 
 			// Invoke data list.
-			AppFxWebService DataListLoad = new AppFxWebService(GetRequestContext());
+			AppFxWebService AppFxService = new AppFxWebService(GetRequestContext());
 			DataListLoadReply ProcReply;
 			try
 			{
-				ProcReply = DataListLoad.DataListLoad(ProcReq);
+				ProcReply = AppFxService.DataListLoad(ProcReq);
 			}
 			catch
 			{
